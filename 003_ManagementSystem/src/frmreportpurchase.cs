@@ -1,0 +1,131 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.Net;
+using System.IO;
+using MySql.Data.MySqlClient;
+using System.Drawing.Imaging;
+using System.Security.Cryptography;
+using Microsoft.Reporting.WinForms;
+namespace ManagementSystem
+{
+    public partial class frmreportpurchase : Form
+    {
+        string id1;
+        string amountwords1;
+        public string RecvSql;
+        MySqlDataAdapter da;
+        public string address;
+        DataRow workRow;
+        DataTable workTable = new DataTable();
+        string companyname = "";
+        private connection obj = new connection();
+        public string companyname1 = connection.companyname_global;
+
+
+        public frmreportpurchase()
+        {
+            InitializeComponent();
+        }
+
+        private void frmreportpurchase_Load(object sender, EventArgs e)
+        {
+   
+
+        }
+
+        /// <summary>
+        /// Loads the company header, then the purchases between the two picked dates, into the
+        /// report. Each click adds rows to transactionpurchase.
+        /// </summary>
+        private void btnshow_Click(object sender, EventArgs e)
+        {
+                try
+                {
+                    string companyname1 = connection.companynameglobal;
+                    // The reply format is the same as in the print form: first '@' record, field 0
+                    // name, field 1 address. On failure companyname stays "".
+                    string postvalue = Get_HTML(connection.urllinkglobal + "purchase.php?companyinfo=" + companyname1);
+                    string svbb1 = postvalue.Trim();
+                    var svbb = svbb1.Split('@');
+                    var arraycount = svbb[0];
+                    var _arraycount = arraycount.Split('~');
+                    companyname = _arraycount[0].ToString();
+                    address = _arraycount[1].ToString();
+                }
+                catch (Exception)
+                {
+                }
+                ReportParameterCollection reportParameters = new ReportParameterCollection();
+                reportParameters.Add(new ReportParameter("companyname", companyname));
+                reportParameters.Add(new ReportParameter("address", address));
+                reportViewer1.LocalReport.SetParameters(reportParameters);
+
+                try
+                {
+                    // The '/' in the format is replaced by the current culture's date separator.
+                    // The fourth field names the table the service reads.
+                    string sendval = dtpfromdate.Value.ToString("yyyy/MM/dd") + "~" + dtptodate.Value.ToString("yyyy/MM/dd") + "~" + connection.companynameglobal + "~transactionpurchase";
+                    string postvalue = Get_HTML(connection.urllinkglobal + "salesprint.php?salesitemwise=" + sendval + "");
+                    string svbb1 = postvalue.Trim();
+                    var svbb = svbb1.Split('@');
+                    // The piece after the last '@' is left out. An empty reply adds no rows.
+                    var arraycount = svbb.Length - 2;
+                    for (var i = 0; i <= arraycount; i++)
+                    {
+                        var svb1 = svbb[i];
+                        var svb = svb1.Split('~');
+                        // Each line gives five fields, an integer, a date, two text fields and a
+                        // decimal, placed in columns 17, 15, 13, 14 and 8. Other columns keep
+                        // their defaults.
+                        workRow = this.DataSet1.transactionpurchase.NewRow();
+                        workRow[17] = Convert.ToInt32(svb[0].ToString());
+                        workRow[15] = Convert.ToDateTime(svb[1].ToString());
+                        workRow[13] = svb[2].ToString();
+                        workRow[14] = svb[3].ToString();
+                        workRow[8] = Convert.ToDecimal(svb[4].ToString());
+                        this.DataSet1.transactionpurchase.Rows.Add(workRow);
+
+                    }
+
+                }
+
+
+                catch (Exception ex)
+                {
+                    // A bad line ends the loop. Earlier rows remain and are shown.
+                    Console.WriteLine(ex.Message);
+                }
+                reportViewer1.RefreshReport();
+        }
+
+        public static string Get_HTML(string Url)
+        {
+            System.Net.WebResponse resp = null;
+            string urlcontent;
+
+            try
+            {
+
+                System.Net.WebRequest req = System.Net.WebRequest.Create(Url);
+                resp = req.GetResponse();
+                System.IO.Stream stream = resp.GetResponseStream();
+                System.IO.StreamReader sr = new System.IO.StreamReader(stream);
+                System.IO.StreamReader reader = new System.IO.StreamReader(stream);
+
+                urlcontent = sr.ReadToEnd();
+                sr.Dispose();
+            }
+            catch
+            {
+                urlcontent = "";
+            }
+            finally
+            {
+                if (resp != null)
+                    resp.Close();
+            }
+            return urlcontent;
+        }
+    }
+}
