@@ -15,7 +15,7 @@ namespace ManagementSystem
         string amountwords1;
 
         public string RecvSql;
-        SqlDataAdapter da;
+        MySqlDataAdapter da;
 
         string companyname = "";
         public string address;
@@ -35,7 +35,7 @@ namespace ManagementSystem
         private void frmpurchaseprint_Load(object sender, EventArgs e)
         {
             DataTable workTable = new DataTable();
-            using (SqlDataAdapter companyAdapter = new SqlDataAdapter("select * from companyinfo1 where companyname like @companyname", obj.conn))
+            using (MySqlDataAdapter companyAdapter = new MySqlDataAdapter("select * from companyinfo1 where companyname like @companyname", obj.conn))
             {
                 companyAdapter.SelectCommand.Parameters.AddWithValue("@companyname", (object)companyname1 ?? DBNull.Value);
                 companyAdapter.Fill(workTable);
@@ -52,7 +52,7 @@ namespace ManagementSystem
 
             // Because of LIKE, % or _ in the company name act as wildcards. Fill adds rows to the
             // typed table, matching columns by name.
-            da = new SqlDataAdapter("select * from transactionpurchase where companyname like @companyname and billno=@billno", obj.conn);
+            da = new MySqlDataAdapter("select * from transactionpurchase where companyname like @companyname and billno=@billno", obj.conn);
             da.SelectCommand.Parameters.AddWithValue("@companyname", (object)companyname1 ?? DBNull.Value);
             da.SelectCommand.Parameters.AddWithValue("@billno", (object)id1 ?? DBNull.Value);
 

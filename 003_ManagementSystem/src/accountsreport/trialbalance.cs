@@ -5,8 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
 using System.Data;
-using ManagementSystem.DocumentBasedReports;
-using ManagementSystem.Reports.Forms;
 
 namespace ManagementSystem.accountsreport
 {

@@ -1,0 +1,10 @@
+using System.Data;
+using System.Windows.Forms;
+
+namespace ManagementSystem
+{
+    public class Mastercategory : UserControl
+    {
+        public Mastercategory() { }
+    }
+}
