@@ -1,10 +1,12 @@
-using System.Data;
-using System.Windows.Forms;
-
 namespace ManagementSystem
 {
-    public class frmreportitemwise : Form
+    /// <summary>
+    /// Sales billwise report: the purchase billwise report on transactionsales.
+    /// </summary>
+    public class frmreportitemwise : frmreportpurchase
     {
-        public frmreportitemwise() { }
+        public frmreportitemwise() : base("transactionsales", "rptreportitemwise")
+        {
+        }
     }
 }

@@ -120,13 +120,13 @@ namespace ManagementSystem
 
         #endregion
 
-        private Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
+        protected Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
         private System.Windows.Forms.Button btnshow;
-        private System.Windows.Forms.DateTimePicker dtptodate;
+        protected System.Windows.Forms.DateTimePicker dtptodate;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.DateTimePicker dtpfromdate;
+        protected System.Windows.Forms.DateTimePicker dtpfromdate;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.BindingSource transactionpurchaseBindingSource;
-        private DataSet1 DataSet1;
+        protected DataSet1 DataSet1;
     }
 }

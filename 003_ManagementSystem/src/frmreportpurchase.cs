@@ -21,11 +21,23 @@ namespace ManagementSystem
         string companyname = "";
         private connection obj = new connection();
         public string companyname1 = connection.companyname_global;
+        string table = "transactionpurchase";
 
 
         public frmreportpurchase()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The same billwise report on another bill table, through its own report.
+        /// </summary>
+        protected frmreportpurchase(string table, string report) : this()
+        {
+            this.table = table;
+            transactionpurchaseBindingSource.DataMember = table;
+            reportViewer1.LocalReport.ReportEmbeddedResource = "ManagementSystem." + report + ".rdlc";
+            Name = Text = GetType().Name;
         }
 
         private void frmreportpurchase_Load(object sender, EventArgs e)
@@ -36,9 +48,9 @@ namespace ManagementSystem
 
         /// <summary>
         /// Loads the company header, then the purchases between the two picked dates, into the
-        /// report. Each click adds rows to transactionpurchase.
+        /// report. Each click adds rows to the bill table.
         /// </summary>
-        private void btnshow_Click(object sender, EventArgs e)
+        protected virtual void btnshow_Click(object sender, EventArgs e)
         {
                 try
                 {
@@ -65,7 +77,7 @@ namespace ManagementSystem
                 {
                     // The '/' in the format is replaced by the current culture's date separator.
                     // The fourth field names the table the service reads.
-                    string sendval = dtpfromdate.Value.ToString("yyyy/MM/dd") + "~" + dtptodate.Value.ToString("yyyy/MM/dd") + "~" + connection.companynameglobal + "~transactionpurchase";
+                    string sendval = dtpfromdate.Value.ToString("yyyy/MM/dd") + "~" + dtptodate.Value.ToString("yyyy/MM/dd") + "~" + connection.companynameglobal + "~" + table;
                     string postvalue = Get_HTML(connection.urllinkglobal + "salesprint.php?salesitemwise=" + sendval + "");
                     string svbb1 = postvalue.Trim();
                     var svbb = svbb1.Split('@');
@@ -78,13 +90,13 @@ namespace ManagementSystem
                         // Each line gives five fields, an integer, a date, two text fields and a
                         // decimal, placed in columns 17, 15, 13, 14 and 8. Other columns keep
                         // their defaults.
-                        workRow = this.DataSet1.transactionpurchase.NewRow();
+                        workRow = this.DataSet1.Tables[table].NewRow();
                         workRow[17] = Convert.ToInt32(svb[0].ToString());
                         workRow[15] = Convert.ToDateTime(svb[1].ToString());
                         workRow[13] = svb[2].ToString();
                         workRow[14] = svb[3].ToString();
                         workRow[8] = Convert.ToDecimal(svb[4].ToString());
-                        this.DataSet1.transactionpurchase.Rows.Add(workRow);
+                        this.DataSet1.Tables[table].Rows.Add(workRow);
 
                     }
 

@@ -60,7 +60,7 @@ namespace ManagementSystem
             reportparameter.Add(new ReportParameter("address", address));
             reportViewer1.LocalReport.SetParameters(reportparameter);
             // Lines of one bill are summed, so lines of 100 and 50 become one row with total 150.
-            da = new MySql.Data.MySqlClient.MySqlDataAdapter("select billno,date,billtype,billrate,sum(total) as total from transactionsalesdeleted where date between @fromdate and @todate and  companyname like @companyname group by billno,date,billtype,billrate ", obj.conn);
+            da = new MySql.Data.MySqlClient.MySqlDataAdapter("select billno,date,billtype,billrate,sum(total) as total from transactionpurchasedeleted where date between @fromdate and @todate and  companyname like @companyname group by billno,date,billtype,billrate ", obj.conn);
             // Only the day is sent, and BETWEEN includes both ends; a start after the end returns
             // no rows.
             da.SelectCommand.Parameters.AddWithValue("@fromdate", dtpfromdate.Value.ToString("yyyy/MM/dd"));

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ManagementSystem;
+using MySql.Data.MySqlClient;
+
+namespace Tests
+{
+    /// <summary>The test database, on the program's own settings (App.config).</summary>
+    public static class Db
+    {
+        static Db() { Program.LoadSettings(); }
+
+        public static DataTable Query(string sql, params object[] values)
+        {
+            var command = new MySqlCommand(sql, new connection().conn);
+            for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
+            var table = new DataTable();
+            new MySqlDataAdapter(command).Fill(table);
+            return table;
+        }
+
+        public static void Exec(string sql, params object[] values) { Query(sql, values); }
+
+        /// <summary>
+        /// Makes the company the program's own and removes its rows from the named tables, so
+        /// each test class works on a company of its own.
+        /// </summary>
+        public static void Company(string company, params string[] tables)
+        {
+            connection.companyname_global = company;
+            foreach (string table in tables) Exec("delete from " + table + " where companyname = @p0", company);
+        }
+    }
+
+    /// <summary>Drives the screens as a user would, through their own handlers and controls.</summary>
+    public static class Ui
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            try { return target.GetType().GetMethod(method, All).Invoke(target, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>Calls a Click handler the way its button does.</summary>
+        public static void Click(object target, string handler) { Call(target, handler, target, EventArgs.Empty); }
+
+        public static T Get<T>(object target, string field)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, All | BindingFlags.DeclaredOnly);
+                if (info != null) return (T)info.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, field);
+        }
+
+        /// <summary>
+        /// Runs the action while a timer answers each modal window it opens: a message box gets
+        /// the answer, any other dialog is handed to inspect (if given) and then closed. Returns
+        /// the texts of the message boxes in order.
+        /// </summary>
+        public static List<string> Answer(DialogResult answer, Action action, Action<Form> inspect = null)
+        {
+            var texts = new List<string>();
+            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !before.Contains(f)).ToList())
+                {
+                    before.Add(form);
+                    FieldInfo text = form.GetType().GetField("msgbox_text", All);
+                    if (text != null) { texts.Add((string)text.GetValue(form)); form.DialogResult = answer; continue; }
+                    if (inspect != null) inspect(form);
+                    form.Close();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return texts;
+        }
+    }
+}
