@@ -335,7 +335,8 @@ namespace AxCTGRIDLib {
         }
         
         /// <summary>
-        /// This member has only a setter in the wrapper; the value is forwarded as a short.
+        /// The setter half of ComboDataColumn (get_ComboDataColumn is the getter); the value is
+        /// forwarded as a short.
         /// </summary>
         public virtual void set_ComboDataColumn(short nIndex, short param0) {
             if ((this.ocx == null)) {

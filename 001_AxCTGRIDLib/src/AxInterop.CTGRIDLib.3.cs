@@ -2,8 +2,57 @@
 
 namespace AxCTGRIDLib
 {
+    // The CLSID is not in these files. The type library numbers its GUIDs in sequence (_DctGrid
+    // 2BC70124, _DctGridEvents 2BC70125), so the control's class is taken to be the next one.
+    [System.Windows.Forms.AxHost.Clsid("{2BC70126-4148-11D4-A85D-0080C8DFC881}")]
     public partial class AxctGrid : System.Windows.Forms.AxHost
     {
+        // Set by AttachInterfaces once the control exists; null until then.
+        private CTGRIDLib._DctGrid ocx;
+
+        private AxctGridEventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        // Handler lists of the events, one field per event, invoked by the RaiseOn methods.
+        private _DctGridEvents_PrePrintEventHandler a;
+        private _DctGridEvents_VirtAddItemEventHandler b;
+        private _DctGridEvents_AppendedEventHandler c;
+        private _DctGridEvents_DeletedEventHandler d;
+        private System.EventHandler f;
+        private System.EventHandler g;
+        private _DctGridEvents_KeyDownEventHandler h;
+        private _DctGridEvents_KeyPressEventHandler i;
+        private _DctGridEvents_KeyUpEventHandler j;
+        private _DctGridEvents_MouseDownEventHandler k;
+        private _DctGridEvents_MouseMoveEventHandler l;
+        private _DctGridEvents_MouseUpEventHandler m;
+        private _DctGridEvents_AfterCellEditEventHandler n;
+        private _DctGridEvents_AfterCellExitEventHandler o;
+        private _DctGridEvents_AfterCellWriteEventHandler p;
+        private _DctGridEvents_BeforeCellEditEventHandler q;
+        private _DctGridEvents_CellClickEventHandler r;
+        private _DctGridEvents_CellDblClickEventHandler s;
+        private _DctGridEvents_ChangeEventHandler t;
+        private _DctGridEvents_CheckClickEventHandler u;
+        private _DctGridEvents_ColumnResizeEventHandler v;
+        private _DctGridEvents_CtrlErrorEventHandler w;
+        private System.EventHandler z;
+        private _DctGridEvents_HeaderClickEventHandler aa;
+        private _DctGridEvents_HeaderDblClickEventHandler ab;
+        private _DctGridEvents_RightClickEventHandler ac;
+        private _DctGridEvents_EditCompleteEventHandler ad;
+        private _DctGridEvents_PreSortEventHandler ae;
+        private _DctGridEvents_ColumnSortedEventHandler af;
+        private _DctGridEvents_NullEntryEventHandler ag;
+        private _DctGridEvents_SetTipsEventHandler ah;
+        private _DctGridEvents_CellOverEventHandler ai;
+
+        public AxctGrid() :
+                base("2bc70126-4148-11d4-a85d-0080c8dfc881")
+        {
+        }
+
         #region AxHost Supporting
 
 

@@ -466,7 +466,7 @@ namespace AxCTGRIDLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_ComboDataColumn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // There is only a getter for this value in this class.
+            // The getter half of ComboDataColumn; set_ComboDataColumn is the setter.
             short retVal = this.ocx.get_ComboDataColumn(nIndex);
             return retVal;
         }

@@ -1777,6 +1777,28 @@ namespace CTGRIDLib
             }
         }
         /// <summary>
+        /// Unadvises every sink helper still in the list and releases the connection point. As in
+        /// generated event providers, a failure here is swallowed, since a finalizer must not throw.
+        /// </summary>
+        ~_DctGridEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_DctGridEvents_SinkHelper helper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+        /// <summary>
         /// Invokes the nonpublic instance Finalize that reflection resolves for this type, then
         /// suppresses finalization so the GC does not call it again for this object.
         /// </summary>

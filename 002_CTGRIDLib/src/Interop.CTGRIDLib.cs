@@ -14,6 +14,277 @@ namespace CTGRIDLib
   public interface _DctGrid
   {
     /// <summary>
+    /// Properties 69 to 190, as the AxctGrid wrappers call them. The colours are OLE_COLOR values
+    /// held in a uint; the wrappers convert them to and from System.Drawing.Color.
+    /// </summary>
+    [DispId(69)]
+    stdole.StdFont CalTitleFont { get; set; }
+
+    [DispId(70)]
+    string CalDayHeader { get; set; }
+
+    [DispId(71)]
+    uint CalHeaderColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(72)]
+    short CalFirstDay { get; set; }
+
+    [DispId(73)]
+    enumBorder CalDateBorder { get; set; }
+
+    [DispId(74)]
+    bool CalFillDates { get; set; }
+
+    [DispId(75)]
+    uint CalFillColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(76)]
+    enumSelectType CalSelectType { get; set; }
+
+    [DispId(77)]
+    uint CalWeekendColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(78)]
+    uint CalForeColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(79)]
+    uint CalTitleColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(80)]
+    uint CalLevelColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(81)]
+    uint CalLineColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(82)]
+    short CalWeekends { get; set; }
+
+    [DispId(83)]
+    short CalLevelOffset { get; set; }
+
+    [DispId(84)]
+    bool CalHeaderLine { get; set; }
+
+    [DispId(85)]
+    enumAlign CalTitleAlign { get; set; }
+
+    [DispId(86)]
+    enumButtonType CalButtonType { get; set; }
+
+    [DispId(87)]
+    enumBorderStyle CalBorderStyle { get; set; }
+
+    [DispId(88)]
+    enumLevelDepth CalLevelDepth { get; set; }
+
+    [DispId(89)]
+    uint CalTodayColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(90)]
+    uint CalSelectBackColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(91)]
+    uint CalSelectTextColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(92)]
+    bool HeaderMultiLine { get; set; }
+
+    [DispId(93)]
+    int EditRecord { get; set; }
+
+    [DispId(94)]
+    short EditColumn { get; set; }
+
+    [DispId(95)]
+    bool SmallIcons { get; set; }
+
+    [DispId(96)]
+    enumAlign PicAlign { get; set; }
+
+    [DispId(97)]
+    short PicXOffset { get; set; }
+
+    [DispId(98)]
+    short PicYOffset { get; set; }
+
+    [DispId(99)]
+    short CheckXOffset { get; set; }
+
+    [DispId(100)]
+    short CheckYOffset { get; set; }
+
+    [DispId(101)]
+    short ImageListCount { get; set; }
+
+    [DispId(102)]
+    bool MaskBitmap { get; set; }
+
+    [DispId(103)]
+    uint MaskColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(104)]
+    uint ButtonBackColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(138)]
+    bool ComboAutoDrop { get; set; }
+
+    [DispId(139)]
+    short SortColumn { get; set; }
+
+    [DispId(140)]
+    enumSortDir SortDirection { get; set; }
+
+    [DispId(141)]
+    bool SortArrows { get; set; }
+
+    [DispId(142)]
+    bool SortOnCase { get; set; }
+
+    [DispId(143)]
+    enumArrowAlign ArrowAlign { get; set; }
+
+    [DispId(144)]
+    short ArrowXOffset { get; set; }
+
+    [DispId(145)]
+    short ArrowYOffset { get; set; }
+
+    [DispId(146)]
+    short DateOffset { get; set; }
+
+    [DispId(147)]
+    uint ReadOnlyBackColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(148)]
+    uint ReadOnlyForeColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(149)]
+    enumTipsType TipsType { get; set; }
+
+    [DispId(150)]
+    uint TipsBackColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(151)]
+    uint TipsForeColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(152)]
+    enumTipsPosn TipsPosition { get; set; }
+
+    [DispId(153)]
+    short TipsDistance { get; set; }
+
+    [DispId(154)]
+    stdole.StdFont TipsFont { get; set; }
+
+    [DispId(155)]
+    string TipsText { get; set; }
+
+    [DispId(156)]
+    enumAlign TipsTextAlign { get; set; }
+
+    [DispId(157)]
+    bool CalDisplayToday { get; set; }
+
+    [DispId(158)]
+    string CalTodayText { get; set; }
+
+    [DispId(159)]
+    stdole.StdPicture MouseIcon { get; set; }
+
+    [DispId(160)]
+    enumMousePointer MousePointer { get; set; }
+
+    [DispId(161)]
+    short MouseIndex { get; set; }
+
+    [DispId(162)]
+    short TipsDelay { get; set; }
+
+    [DispId(163)]
+    string PrintTitle { get; set; }
+
+    [DispId(164)]
+    string PrintSubTitle { get; set; }
+
+    [DispId(165)]
+    stdole.StdFont PrintFont { get; set; }
+
+    [DispId(166)]
+    short PageXOffset { get; set; }
+
+    [DispId(167)]
+    short PageYOffset { get; set; }
+
+    [DispId(168)]
+    short PrintOffset { get; set; }
+
+    [DispId(169)]
+    enumAlign PrintTitleAlign { get; set; }
+
+    [DispId(170)]
+    uint PrintBackColor { [return: ComAliasName("stdole.OLE_COLOR")] get; [param: ComAliasName("stdole.OLE_COLOR")] set; }
+
+    [DispId(171)]
+    enumEditMode EditMode { get; set; }
+
+    [DispId(172)]
+    short AutoMinimum { get; set; }
+
+    [DispId(173)]
+    stdole.StdFont AppendFont { get; set; }
+
+    [DispId(174)]
+    string AppendChar { get; set; }
+
+    [DispId(175)]
+    short AppendXOffset { get; set; }
+
+    [DispId(176)]
+    short AppendYOffset { get; set; }
+
+    [DispId(177)]
+    bool AutoEdit { get; set; }
+
+    [DispId(178)]
+    enumDataMode DataMode { get; set; }
+
+    [DispId(179)]
+    double EditValue { get; set; }
+
+    [DispId(180)]
+    string EditText { get; set; }
+
+    [DispId(181)]
+    string DBDataSource { get; set; }
+
+    [DispId(182)]
+    string DBRecordset { get; set; }
+
+    [DispId(183)]
+    int RecordCount { get; set; }
+
+    [DispId(184)]
+    bool DBExclusive { get; set; }
+
+    [DispId(185)]
+    bool DBReadOnly { get; set; }
+
+    [DispId(186)]
+    string DBConnection { get; set; }
+
+    [DispId(187)]
+    bool DBLoadHeader { get; set; }
+
+    [DispId(188)]
+    short VertScrollPos { get; set; }
+
+    [DispId(189)]
+    short HorzScrollPos { get; set; }
+
+    [DispId(190)]
+    bool PreColumnMarker { get; set; }
+
+    /// <summary>
     /// Column indexes and counts are 16-bit across this interface, so the column count can never
     /// pass 32767. Row indexes are int.
     /// </summary>
@@ -259,6 +530,12 @@ namespace CTGRIDLib
 
     [DispId(244), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
     int TopRow();
+
+    [DispId(245), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName]
+    short get_ColumnWidth(short nIndex);
+
+    [DispId(245), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName]
+    void set_ColumnWidth(short nIndex, short p1);
 
     /// <summary>
     /// The column index comes first, and the setter takes the new value in p1.
