@@ -20,6 +20,8 @@ namespace ManagementSystem
             Add("transactionpurchasedeleted", BillLine);
             Add("barcodeprint", "itemcode itemname rate:d barcode");
             Add("trialbalance", "PARTICULAR DEBIT CREDIT");
+            Add("daybook", "VNO_RECNO LEDGER_BOOK DATE NARRATION_VOCTYPE DEBIT_AMOUNT CREDIT_AMOUNT");
+            Add("accountmonthlyreport", "DATE CREDIT DEBIT");
         }
 
         public DataTable transactionsales { get { return Tables["transactionsales"]; } }
@@ -27,6 +29,8 @@ namespace ManagementSystem
         public DataTable transactionpurchasedeleted { get { return Tables["transactionpurchasedeleted"]; } }
         public DataTable barcodeprint { get { return Tables["barcodeprint"]; } }
         public DataTable trialbalance { get { return Tables["trialbalance"]; } }
+        public DataTable daybook { get { return Tables["daybook"]; } }
+        public DataTable accountmonthlyreport { get { return Tables["accountmonthlyreport"]; } }
 
         void Add(string name, string columns)
         {

@@ -73,8 +73,10 @@ namespace ManagementSystem.accountsfile
             // user text do not break the URL.
             string data = Get_HTML(connection.urllinkglobal + "ledgercreation.php?productsave=" + HttpUtility.UrlEncode(s));
             MessageBox.Show(data);
-             // Reloading shows the saved row, clears the inputs and moves the serial on.
+             // Reloading shows the saved row, clears the inputs and moves the serial on; Save is
+             // then enabled again for the next party.
              load();
+             btnsave.Enabled = true;
         }
 
         private void btnnew_Click(object sender, EventArgs e)

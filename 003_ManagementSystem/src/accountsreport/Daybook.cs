@@ -137,8 +137,8 @@ namespace ManagementSystem.accountsreport
                 // Day groups break whenever a row's date differs from the previous row. Rows group
                 // by day only as far as id order follows date order.
                 dr212 = ExecuteQuery("select name,particular,amount,creditdebit,date,id,accountfrom,vochertype,recno from balncereport where date between @fromdate and @todate and companyname like @companyname order by id",
-                    new MySqlParameter("@fromdate", txtfrom.Text),
-                    new MySqlParameter("@todate", txtto.Text),
+                    new MySqlParameter("@fromdate", txtfrom.Value.ToString("yyyy/MM/dd")),
+                    new MySqlParameter("@todate", txtto.Value.ToString("yyyy/MM/dd")),
                     new MySqlParameter("@companyname", companyname));
 
                 // Query columns by index: 0 name, 1 particular, 2 amount, 3 creditdebit, 4 date, 5
@@ -235,10 +235,11 @@ namespace ManagementSystem.accountsreport
             string link, output;
             try
             {
-                // The key is the company and the to date joined by '~'. Only the first
+                // The key is the company and f1, the day before the from date, joined by '~', so
+                // the opening holds only what precedes the listed days. Only the first
                 // '@'-separated field of the reply is used, so a reply of "1500.00@" gives
                 // 1500.00. An empty reply fails the conversion and leaves the total at 0.
-                link = connection.companynameglobal + "~" + txtto.Value.ToString("yyyy/MM/dd");
+                link = connection.companynameglobal + "~" + f1.ToString("yyyy/MM/dd");
                 output = Get_HTML(connection.urllinkglobal + "daybook.php?openbalance=" + link);
                 output = output.Trim();
                 string[] st212 = output.Split('@');
@@ -250,7 +251,7 @@ namespace ManagementSystem.accountsreport
             }
             try
             {
-                link = connection.companynameglobal + "~" + txtto.Value.ToString("yyyy/MM/dd");
+                link = connection.companynameglobal + "~" + f1.ToString("yyyy/MM/dd");
                 output = Get_HTML(connection.urllinkglobal + "daybook.php?openbalance2=" + link);
                 output = output.Trim();
                 string[] st212 = output.Split('@');
