@@ -26,6 +26,6 @@ if ! up 8085; then
 fi
 
 if [ -z "${DISPLAY:-}" ]; then
-  [ -e /tmp/.X11-unix/X99 ] || { Xvfb :99 -screen 0 1280x800x24 >/dev/null 2>&1 & sleep 1; }
+  pgrep -f "^Xvfb :99" >/dev/null || { Xvfb :99 -screen 0 1280x800x24 >/dev/null 2>&1 & sleep 1; }
   echo "export DISPLAY=:99"
 fi

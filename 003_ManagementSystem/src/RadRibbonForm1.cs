@@ -50,6 +50,7 @@ namespace ManagementSystem
         private RadButtonElement radButtonElement15;
         private RadButtonElement radButtonElement24;
         private RadButtonElement radButtonElement20;
+        private RadButtonElement radButtonElement21;
         private RibbonTab ribbonTab5;
         private RadRibbonBarGroup radRibbonBarGroup6;
         private RadButtonElement radButtonElement25;
@@ -656,6 +657,7 @@ namespace ManagementSystem
             this.radButtonElement14 = new Telerik.WinControls.UI.RadButtonElement();
             this.radButtonElement15 = new Telerik.WinControls.UI.RadButtonElement();
             this.radButtonElement20 = new Telerik.WinControls.UI.RadButtonElement();
+            this.radButtonElement21 = new Telerik.WinControls.UI.RadButtonElement();
             this.radButtonElement24 = new Telerik.WinControls.UI.RadButtonElement();
             this.radButtonElement27 = new Telerik.WinControls.UI.RadButtonElement();
             this.radButtonElement28 = new Telerik.WinControls.UI.RadButtonElement();
@@ -1197,6 +1199,7 @@ namespace ManagementSystem
             // 
             this.radRibbonBarGroup5.Items.AddRange(new Telerik.WinControls.RadItem[] {
             this.radButtonElement14,
+            this.radButtonElement21,
             this.radButtonElement15,
             this.radButtonElement20,
             this.radButtonElement24,
@@ -1217,6 +1220,18 @@ namespace ManagementSystem
             this.radButtonElement14.TextImageRelation = System.Windows.Forms.TextImageRelation.TextAboveImage;
             this.radButtonElement14.Visibility = Telerik.WinControls.ElementVisibility.Visible;
             this.radButtonElement14.Click += new System.EventHandler(this.radButtonElement14_Click_1);
+            // 
+            // radButtonElement21
+            // 
+            this.radButtonElement21.AccessibleDescription = "Trial Balance";
+            this.radButtonElement21.AccessibleName = "Trial Balance";
+            this.radButtonElement21.Class = "RibbonBarButtonElement";
+            this.radButtonElement21.Image = global::ManagementSystem.Properties.Resources.document_recents_icon;
+            this.radButtonElement21.Name = "radButtonElement21";
+            this.radButtonElement21.Text = "Trial Balance";
+            this.radButtonElement21.TextImageRelation = System.Windows.Forms.TextImageRelation.TextAboveImage;
+            this.radButtonElement21.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+            this.radButtonElement21.Click += new System.EventHandler(this.radButtonElement21_Click);
             // 
             // radButtonElement15
             // 

@@ -40,9 +40,9 @@ namespace ManagementSystem
             Microsoft.Reporting.WinForms.ReportParameterCollection reportParameterCollection = new Microsoft.Reporting.WinForms.ReportParameterCollection();
             reportParameterCollection.Add(new Microsoft.Reporting.WinForms.ReportParameter("companyname", companyname));
             this.reportViewer1.LocalReport.SetParameters(reportParameterCollection);
-            // Stops before the last row, so 10 rows copy 9. Only the first three columns go to the
-            // report.
-            for (int i = 0; i < worktable.Rows.Count - 1; i++)
+            // Copies every row: a DataTable has no new-row placeholder to skip. Only the first three
+            // columns go to the report.
+            for (int i = 0; i < worktable.Rows.Count; i++)
             {
                 this.DataSet1.trialbalance.Rows.Add(worktable.Rows[i][0].ToString(), worktable.Rows[i][1], worktable.Rows[i][2]);
             }

@@ -127,7 +127,7 @@ namespace ManagementSystem.accountsreport
                     }
                     #endregion
                 }
-                if (Class1.ACCOUNTNAME == "CASH A/C" || Class1.ACCOUNTNAME == "CASH A/c" || Class1.ACCOUNTNAME.ToString().Contains("BANK") || Class1.ACCOUNTNAME.ToString() == "DOCUMENT CHARGES A/C" || Class1.ACCOUNTNAME.ToString() == "LEGAL FEES A/C")
+                else if (Class1.ACCOUNTNAME == "CASH A/C" || Class1.ACCOUNTNAME == "CASH A/c" || Class1.ACCOUNTNAME.ToString().Contains("BANK") || Class1.ACCOUNTNAME.ToString() == "DOCUMENT CHARGES A/C" || Class1.ACCOUNTNAME.ToString() == "LEGAL FEES A/C")
                 {
                     #region
                     try
@@ -322,8 +322,9 @@ namespace ManagementSystem.accountsreport
 
         private void GridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // RowIndex is -1 for a header click, and that row has no date cell.
-            if (e.RowIndex < 0)
+            // RowIndex is -1 for a header click, and neither that row nor the empty new row has a
+            // date cell.
+            if (e.RowIndex < 0 || GridView1.Rows[e.RowIndex].Cells[0].Value == null)
                 return;
             // Cell 0 holds the date text written as dd/MMM/yyyy during load. The detail report
             // receives it in that form, using the month names of the current culture.

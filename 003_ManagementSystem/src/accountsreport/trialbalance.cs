@@ -478,11 +478,11 @@ namespace ManagementSystem.accountsreport
 
                 if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
                 }
                 creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
                 creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
@@ -524,11 +524,11 @@ namespace ManagementSystem.accountsreport
 
                 if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
                 }
                 creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
                 creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
