@@ -29,8 +29,6 @@ namespace ManagementSystem
         public DataTable transactionpurchasedeleted { get { return Tables["transactionpurchasedeleted"]; } }
         public DataTable barcodeprint { get { return Tables["barcodeprint"]; } }
         public DataTable trialbalance { get { return Tables["trialbalance"]; } }
-        public DataTable daybook { get { return Tables["daybook"]; } }
-        public DataTable accountmonthlyreport { get { return Tables["accountmonthlyreport"]; } }
 
         void Add(string name, string columns)
         {

@@ -7,18 +7,28 @@ namespace ManagementSystem.accountsreport
 {
     /// <summary>
     /// Prints the table the day book shows (its six columns) under the company name, in the
-    /// manner of frmtrialbalanceprint.
+    /// manner of frmtrialbalanceprint. A subclass prints another table of the same columns as
+    /// its DataSet1 table through its own report.
     /// </summary>
     public partial class frmdaybookprint : Form
     {
         private connection obj = new connection();
         string companyname1 = connection.companyname_global;
         private DataTable worktable;
+        string table = "daybook";
 
         public frmdaybookprint(DataTable db)
         {
             InitializeComponent();
             worktable = db;
+        }
+
+        protected frmdaybookprint(DataTable db, string table, string report) : this(db)
+        {
+            this.table = table;
+            daybookBindingSource.DataMember = table;
+            reportViewer1.LocalReport.ReportEmbeddedResource = "ManagementSystem." + report + ".rdlc";
+            Name = Text = GetType().Name;
         }
 
         private void frmdaybookprint_Load(object sender, EventArgs e)
@@ -38,7 +48,7 @@ namespace ManagementSystem.accountsreport
             // rows, and the report lists none.
             for (int i = 0; i < worktable.Rows.Count; i++)
             {
-                this.DataSet1.daybook.Rows.Add(worktable.Rows[i].ItemArray);
+                this.DataSet1.Tables[table].Rows.Add(worktable.Rows[i].ItemArray);
             }
             reportViewer1.RefreshReport();
         }
