@@ -1,10 +1,10 @@
-using System.Data;
-using System.Windows.Forms;
-
 namespace ManagementSystem.Transaction
 {
-    public class Purchase : UserControl
+    /// <summary>
+    /// The purchase bill: Sundry Creditors, purchase rates, printed by frmpurchaseprint.
+    /// </summary>
+    public class Purchase : billentry
     {
-        public Purchase() { }
+        public Purchase() : base("Purchase", "transactionpurchase", "purchase", "Sundry Creditors") { }
     }
 }

@@ -1,10 +1,10 @@
-using System.Data;
-using System.Windows.Forms;
-
 namespace ManagementSystem.Transaction
 {
-    public class purchasereturn : UserControl
+    /// <summary>
+    /// The purchase return bill: Sundry Creditors, purchase rates, printed by frmsalesprint.
+    /// </summary>
+    public class purchasereturn : billentry
     {
-        public purchasereturn() { }
+        public purchasereturn() : base("Purchase Return", "transactionpurchasereturn", "purchasereturn", "Sundry Creditors") { }
     }
 }

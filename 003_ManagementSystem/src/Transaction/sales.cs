@@ -1,10 +1,10 @@
-using System.Data;
-using System.Windows.Forms;
-
 namespace ManagementSystem.Transaction
 {
-    public class sales : UserControl
+    /// <summary>
+    /// The sales bill: Sundry Debtors, sales rates, printed by Print.
+    /// </summary>
+    public class sales : billentry
     {
-        public sales() { }
+        public sales() : base("Sales", "transactionsales", "sales", "Sundry Debtors") { }
     }
 }

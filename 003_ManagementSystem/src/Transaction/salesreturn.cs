@@ -1,10 +1,10 @@
-using System.Data;
-using System.Windows.Forms;
-
 namespace ManagementSystem.Transaction
 {
-    public class salesreturn : UserControl
+    /// <summary>
+    /// The sales return bill: Sundry Debtors, sales rates, printed by frmsalesprint.
+    /// </summary>
+    public class salesreturn : billentry
     {
-        public salesreturn() { }
+        public salesreturn() : base("Sales Return", "transactionsalesreturn", "salesreturn", "Sundry Debtors") { }
     }
 }
