@@ -1,10 +1,8 @@
-using System.Data;
-using System.Windows.Forms;
-
 namespace ManagementSystem
 {
-    public class Mastercategory : UserControl
+    /// <summary>Category master: the names in table category, on the shared name editor.</summary>
+    public class Mastercategory : Master.mastername
     {
-        public Mastercategory() { }
+        public Mastercategory() : base("category", "Category") { }
     }
 }

@@ -1,10 +1,8 @@
-using System.Data;
-using System.Windows.Forms;
-
 namespace ManagementSystem.Master
 {
-    public class masterunit : UserControl
+    /// <summary>Unit master: the names in table unit, on the shared name editor.</summary>
+    public class masterunit : mastername
     {
-        public masterunit() { }
+        public masterunit() : base("unit", "Unit") { }
     }
 }

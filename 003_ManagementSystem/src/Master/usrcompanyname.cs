@@ -1,10 +1,8 @@
-using System.Data;
-using System.Windows.Forms;
-
 namespace ManagementSystem.Master
 {
-    public class usrcompanyname : UserControl
+    /// <summary>Brand master: the names in table brand, on the shared name editor.</summary>
+    public class usrcompanyname : mastername
     {
-        public usrcompanyname() { }
+        public usrcompanyname() : base("brand", "Brand") { }
     }
 }
