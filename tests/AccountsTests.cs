@@ -15,26 +15,11 @@ namespace Tests
     {
         const string Co = "T4Acct";
 
-        /// <summary>Puts a screen in a shown form, as the ribbon puts it in its panel.</summary>
-        static T Show<T>(T control) where T : Control
-        {
-            var form = new Form();
-            form.Controls.Add(control);
-            form.Show();
-            return control;
-        }
-
-        static string[] Lines(DataGridView grid)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
-        }
-
         [Fact]
         public void PartySavesTwoPartiesListsThemFillsOnClickAndDeletesAfterYes()
         {
             Db.Company(Co, "tblparticular");
-            var party = Show(new Glcreation());
+            var party = Ui.Show(new Glcreation());
             var grid = Ui.Get<DataGridView>(party, "dataGridView1");
             Ui.Get<TextBox>(party, "txtparticulars").Text = "Ram & Sons";
             Ui.Get<TextBox>(party, "txtaddress1").Text = "1 Main St";
@@ -44,7 +29,7 @@ namespace Tests
             Assert.Equal("2", Ui.Get<TextBox>(party, "txtsno").Text);
             Ui.Get<TextBox>(party, "txtparticulars").Text = "Kumar Stores";
             Ui.Answer(DialogResult.OK, () => Ui.Click(party, "btnsave_Click"));
-            Assert.Equal(new[] { "1|Ram & Sons|1 Main St|||||Sundry Debtors", "2|Kumar Stores||||||Sundry Creditors" }, Lines(grid));
+            Assert.Equal(new[] { "1|Ram & Sons|1 Main St|||||Sundry Debtors", "2|Kumar Stores||||||Sundry Creditors" }, Ui.Lines(grid));
             Assert.Equal("3", Ui.Get<TextBox>(party, "txtsno").Text);
             Assert.Equal(new[] { "Ram & Sons|Sundry Debtors|0.00", "Kumar Stores|Sundry Creditors|0.00" },
                 Db.Query("select PARTICULAR, primaryacc, TOTAL from tblparticular where companyname = @p0 order by sno", Co).Rows
@@ -55,9 +40,9 @@ namespace Tests
             Assert.Equal("Ram & Sons", Ui.Get<TextBox>(party, "txtparticulars").Text);
             Assert.Equal("Sundry Debtors", Ui.Get<ComboBox>(party, "cmbprimary").Text);
             Assert.Equal(new[] { "Do you want delete the Record?", "App won´t Deleted" }, Ui.Answer(DialogResult.No, () => Ui.Click(party, "btndelete_Click")));
-            Assert.Equal(2, Lines(grid).Length);
+            Assert.Equal(2, Ui.Lines(grid).Length);
             Assert.Equal(new[] { "Do you want delete the Record?", "Deleted" }, Ui.Answer(DialogResult.Yes, () => Ui.Click(party, "btndelete_Click")));
-            Assert.Equal(new[] { "2|Kumar Stores||||||Sundry Creditors" }, Lines(grid));
+            Assert.Equal(new[] { "2|Kumar Stores||||||Sundry Creditors" }, Ui.Lines(grid));
         }
 
         /// <summary>Before the range: credit 1000, debit 400. 10 Feb: credit 300, debit 100. 11 Feb:
@@ -76,7 +61,7 @@ namespace Tests
 
         static Daybook Daybook(DateTime from, DateTime to)
         {
-            var day = Show(new Daybook());
+            var day = Ui.Show(new Daybook());
             Ui.Get<DateTimePicker>(day, "txtfrom").Value = from;
             Ui.Get<DateTimePicker>(day, "txtto").Value = to;
             return day;
@@ -94,7 +79,7 @@ namespace Tests
                 "|||DAY CLOSE||", "|||||",
                 id[2] + ", R|Stock,  Cash|11/Feb/2025|Goods,  Receipt|1000.00|",
                 "|||DAY CLOSE||", "|||||" };
-            Assert.Equal(expected, Lines(Ui.Get<DataGridView>(day, "GridView1")));
+            Assert.Equal(expected, Ui.Lines(Ui.Get<DataGridView>(day, "GridView1")));
 
             string report = null;
             Ui.Answer(DialogResult.OK, () => Ui.Click(day, "button3_Click"), form => report = Ui.Get<ReportViewer>(form, "reportViewer1").ReportText);
@@ -114,7 +99,7 @@ namespace Tests
                 id[1] + ", R|Wages,  Cash|10/Feb/2025|Goods,  Receipt|100.00|",
                 "|||DAY CLOSE|100.00|300.00", "|||CLOSING BALANCE||800.00 Cr", "|||||",
                 id[2] + ", R|Stock,  Cash|11/Feb/2025|Goods,  Receipt|1000.00|",
-                "|||DAY CLOSE|1000.00|0", "|||CLOSING BALANCE||200.00 Dr", "|||||" }, Lines(Ui.Get<DataGridView>(day, "GridView1")));
+                "|||DAY CLOSE|1000.00|0", "|||CLOSING BALANCE||200.00 Dr", "|||||" }, Ui.Lines(Ui.Get<DataGridView>(day, "GridView1")));
         }
 
         [Fact]
@@ -124,7 +109,7 @@ namespace Tests
             var day = Daybook(new DateTime(2025, 3, 1), new DateTime(2025, 3, 2));
             Ui.Click(day, "button2_Click");
             Assert.Equal(new[] { "|||OPENING BALANCE||-200.00", "|||DAY CLOSE|0|0", "|||CLOSING BALANCE||200.00 Dr", "|||||" },
-                Lines(Ui.Get<DataGridView>(day, "GridView1")));
+                Ui.Lines(Ui.Get<DataGridView>(day, "GridView1")));
         }
 
         [Fact]

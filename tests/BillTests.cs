@@ -26,12 +26,6 @@ namespace Tests
             Db.Exec("insert into product values ('P1', 'Rice', 'Grain', 'Ponni', 'Kg', 80, 100, 110, 18, @p0), ('P2', 'Oil', 'Oils', 'Gold', 'Ltr', 40, 50, 55, 5, @p0)", Co);
         }
 
-        static T Show<T>(T screen) where T : Control
-        {
-            new Form { Controls = { screen } }.Show();
-            return screen;
-        }
-
         static void Add(Control screen, string product, string qty, string discount = "")
         {
             var products = Ui.Get<ComboBox>(screen, "cmbproduct");
@@ -39,11 +33,6 @@ namespace Tests
             Ui.Get<TextBox>(screen, "txtqty").Text = qty;
             Ui.Get<TextBox>(screen, "txtdiscount").Text = discount;
             Ui.Click(screen, "btnadd_Click");
-        }
-
-        static string[] Rows(string sql)
-        {
-            return Db.Query(sql, Co).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
         }
 
         /// <summary>Rice x 2 less 10 and Oil x 3, at sales rates for debtors' bills and purchase
@@ -57,7 +46,7 @@ namespace Tests
         {
             Company();
             File.Delete("output.pdf");
-            var screen = Show((UserControl)Activator.CreateInstance(type));
+            var screen = Ui.Show((UserControl)Activator.CreateInstance(type));
             Assert.Equal(new object[] { party }, Ui.Get<ComboBox>(screen, "cmbparty").Items.Cast<object>());
             Assert.Equal("1", Ui.Get<TextBox>(screen, "txtbillno").Text);
             Ui.Get<ComboBox>(screen, "cmbparty").Text = party;
@@ -72,10 +61,10 @@ namespace Tests
             form.Close();
 
             Assert.Equal(new[] { "P1|Rice|2.000|" + rice + "|Kg|Grain|Ponni|Credit|Retail|" + party + "|1|Rice", "P2|Oil|3.000|" + oil + "|Ltr|Oils|Gold|Credit|Retail|" + party + "|1|Oil" },
-                Rows("select itemcode, itemname, qty, rate, discount, total, taxamount, cgst, sgst, unit, category, brand, billtype, billrate, customername, billno, printname from "
-                    + table + " where companyname = @p0 and date = curdate() order by itemcode"));
+                Db.Rows("select itemcode, itemname, qty, rate, discount, total, taxamount, cgst, sgst, unit, category, brand, billtype, billrate, customername, billno, printname from "
+                    + table + " where companyname = @p0 and date = curdate() order by itemcode", Co));
             Assert.Equal(new[] { party + "|" + daybook + "|CASH A/C|" + type.Name.ToLower() + "|1" },
-                Rows("select name, particular, amount, creditdebit, accountfrom, vochertype, recno from balncereport where companyname = @p0 and date = curdate()"));
+                Db.Rows("select name, particular, amount, creditdebit, accountfrom, vochertype, recno from balncereport where companyname = @p0 and date = curdate()", Co));
             Assert.Contains("amountwords: " + words, report);
             Assert.Contains("| Rice |", report);
             Assert.Contains("| Oil |", report);
@@ -92,9 +81,9 @@ namespace Tests
             Company();
             Db.Exec("insert into transactionsales (billno, companyname) values (3, @p0), (7, 'T7Other')", Co);
             Db.Exec("insert into transactionpurchase (billno, companyname) values (9, @p0)", Co);
-            Assert.Equal("4", Ui.Get<TextBox>(Show(new sales()), "txtbillno").Text);
-            Assert.Equal("10", Ui.Get<TextBox>(Show(new Purchase()), "txtbillno").Text);
-            Assert.Equal("1", Ui.Get<TextBox>(Show(new salesreturn()), "txtbillno").Text);
+            Assert.Equal("4", Ui.Get<TextBox>(Ui.Show(new sales()), "txtbillno").Text);
+            Assert.Equal("10", Ui.Get<TextBox>(Ui.Show(new Purchase()), "txtbillno").Text);
+            Assert.Equal("1", Ui.Get<TextBox>(Ui.Show(new salesreturn()), "txtbillno").Text);
         }
 
         [Fact]
@@ -104,15 +93,15 @@ namespace Tests
             foreach (var bill in new[] { "1|Rice", "1|Oil", "2|Rice" }.Select(b => b.Split('|')))
                 Db.Exec("insert into transactionpurchasereturn (itemname, billno, companyname) values (@p1, @p2, @p0)", Co, bill[1], bill[0]);
             Db.Exec("insert into balncereport (amount, vochertype, recno, companyname) values (5, 'purchasereturn', '1', @p0), (6, 'purchasereturn', '2', @p0), (7, 'purchase', '1', @p0)", Co);
-            var screen = Show(new purchasereturn());
+            var screen = Ui.Show(new purchasereturn());
             Ui.Get<TextBox>(screen, "txtbillno").Text = "1";
             Assert.Equal(new[] { "Do you want delete the Record?", "App won´t Deleted" }, Ui.Answer(DialogResult.No, () => Ui.Click(screen, "btndelete_Click")));
-            Assert.Equal(3, Rows("select billno from transactionpurchasereturn where companyname = @p0").Length);
+            Assert.Equal(3, Db.Rows("select billno from transactionpurchasereturn where companyname = @p0", Co).Length);
 
             Assert.Equal(new[] { "Do you want delete the Record?", "Deleted" }, Ui.Answer(DialogResult.Yes, () => Ui.Click(screen, "btndelete_Click")));
-            Assert.Equal(new[] { "2|Rice" }, Rows("select billno, itemname from transactionpurchasereturn where companyname = @p0"));
-            Assert.Equal(new[] { "1|Oil", "1|Rice" }, Rows("select billno, itemname from transactionpurchasereturndeleted where companyname = @p0 order by itemname"));
-            Assert.Equal(new[] { "6.00", "7.00" }, Rows("select amount from balncereport where companyname = @p0 order by amount"));
+            Assert.Equal(new[] { "2|Rice" }, Db.Rows("select billno, itemname from transactionpurchasereturn where companyname = @p0", Co));
+            Assert.Equal(new[] { "1|Oil", "1|Rice" }, Db.Rows("select billno, itemname from transactionpurchasereturndeleted where companyname = @p0 order by itemname", Co));
+            Assert.Equal(new[] { "6.00", "7.00" }, Db.Rows("select amount from balncereport where companyname = @p0 order by amount", Co));
             Assert.Equal("3", Ui.Get<TextBox>(screen, "txtbillno").Text);
         }
 
@@ -120,13 +109,13 @@ namespace Tests
         public void AnEmptyBillALineWithoutProductAndAQtyThatIsNotPositiveAreRefused()
         {
             Company();
-            var screen = Show(new sales());
+            var screen = Ui.Show(new sales());
             Assert.Equal(new[] { "Add the Products" }, Ui.Answer(DialogResult.OK, () => Ui.Click(screen, "btnsave_Click")));
             Assert.Equal(new[] { "Select the Product" }, Ui.Answer(DialogResult.OK, () => Add(screen, "Soap", "1")));
             foreach (var qty in new[] { "", "abc", "0", "-2" })
                 Assert.Equal(new[] { "Enter the valid Qty" }, Ui.Answer(DialogResult.OK, () => Add(screen, "Rice", qty)));
             Assert.Equal("0", Ui.Get<Label>(screen, "lblitems").Text);
-            Assert.Empty(Rows("select billno from transactionsales where companyname = @p0 union all select recno from balncereport where companyname = @p0"));
+            Assert.Empty(Db.Rows("select billno from transactionsales where companyname = @p0 union all select recno from balncereport where companyname = @p0", Co));
         }
 
         [Theory]

@@ -21,7 +21,7 @@ namespace Tests
         [Fact]
         public void TheRibbonShowsEachTabsVisibleButtonsAndDisposeClosesTheWindow()
         {
-            Program.LoadSettings();
+            Db.Company(Db.MainCompany);
             var main = new RadRibbonForm1();
             main.Show();
             var bar = Ui.Get<RadRibbonBar>(main, "radRibbonBar1");

@@ -14,24 +14,6 @@ namespace Tests
 
         public MasterTests() { Db.Company(Co, "product", "category", "brand", "unit"); }
 
-        static T Show<T>(T control) where T : Control
-        {
-            var form = new Form();
-            form.Controls.Add(control);
-            form.Show();
-            return control;
-        }
-
-        static string[] Lines(DataGridView grid)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
-        }
-
-        static string[] Rows(string sql)
-        {
-            return Db.Query(sql, Co).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
-        }
-
         [Theory]
         [InlineData("category", typeof(Mastercategory))]
         [InlineData("brand", typeof(usrcompanyname))]
@@ -45,19 +27,19 @@ namespace Tests
             var uc = Ui.Get<Panel>(show, "panel1").Controls.Cast<Control>().Single();
             Assert.IsType(editor, uc);
             var grid = Ui.Get<DataGridView>(uc, "dataGridView1");
-            Assert.Equal(new[] { "Zinc" }, Lines(grid));
+            Assert.Equal(new[] { "Zinc" }, Ui.Lines(grid));
             Ui.Get<TextBox>(uc, "txtname").Text = "Apple";
             Assert.Equal(new[] { "Saved" }, Ui.Answer(DialogResult.OK, () => Ui.Click(uc, "btnsave_Click")));
-            Assert.Equal(new[] { "Apple", "Zinc" }, Lines(grid));
+            Assert.Equal(new[] { "Apple", "Zinc" }, Ui.Lines(grid));
             Assert.Equal("", Ui.Get<TextBox>(uc, "txtname").Text);
 
             Ui.Call(uc, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, 1));
             Assert.Equal(new[] { "Do you want delete the Record?", "App won´t Deleted" }, Ui.Answer(DialogResult.No, () => Ui.Click(uc, "btndelete_Click")));
-            Assert.Equal(2, Lines(grid).Length);
+            Assert.Equal(2, Ui.Lines(grid).Length);
             Assert.Equal(new[] { "Do you want delete the Record?", "Deleted" }, Ui.Answer(DialogResult.Yes, () => Ui.Click(uc, "btndelete_Click")));
-            Assert.Equal(new[] { "Apple" }, Lines(grid));
-            Assert.Equal(new[] { "Apple" }, Rows("select name from " + table + " where companyname = @p0"));
-            Assert.Equal(new[] { "Other" }, Rows("select name from " + table + " where companyname = 'T6Other'"));
+            Assert.Equal(new[] { "Apple" }, Ui.Lines(grid));
+            Assert.Equal(new[] { "Apple" }, Db.Rows("select name from " + table + " where companyname = @p0", Co));
+            Assert.Equal(new[] { "Other" }, Db.Rows("select name from " + table + " where companyname = 'T6Other'", Co));
             Db.Exec("delete from " + table + " where companyname = 'T6Other'");
             show.Close();
         }
@@ -73,7 +55,7 @@ namespace Tests
         {
             Db.Exec("insert into category values ('Oil', @p0), ('Rice', @p0)", Co);
             Db.Exec("insert into unit values ('Kg', @p0)", Co);
-            var item = Show(new masteritem());
+            var item = Ui.Show(new masteritem());
             Assert.Equal(new object[] { "Oil", "Rice" }, Ui.Get<ComboBox>(item, "cmbcategory").Items.Cast<object>());
             Assert.Equal(new object[] { "Kg" }, Ui.Get<ComboBox>(item, "cmbunit").Items.Cast<object>());
             var grid = Ui.Get<DataGridView>(item, "dataGridView1");
@@ -82,18 +64,18 @@ namespace Tests
             Assert.Equal("", Ui.Get<TextBox>(item, "txtitemcode").Text);
             Fill(item, "P1", "Gold Oil", "Oil", "Gold", "Kg", "100", "120.50", "130", "12");
             Ui.Answer(DialogResult.OK, () => Ui.Click(item, "btnsave_Click"));
-            Assert.Equal(new[] { "P1|Gold Oil|Oil|Gold|Kg|100.00|120.50|130.00|12.00", "P2|Sona Rice|Rice|Gold|Kg|40.00|50.00|55.00|5.00" }, Lines(grid));
+            Assert.Equal(new[] { "P1|Gold Oil|Oil|Gold|Kg|100.00|120.50|130.00|12.00", "P2|Sona Rice|Rice|Gold|Kg|40.00|50.00|55.00|5.00" }, Ui.Lines(grid));
 
             Ui.Call(item, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, 1));
             Assert.Equal("Sona Rice", Ui.Get<TextBox>(item, "txtitemname").Text);
             Assert.Equal("Rice", Ui.Get<ComboBox>(item, "cmbcategory").Text);
             Ui.Get<TextBox>(item, "txtrate").Text = "48";
             Assert.Equal(new[] { "Updated" }, Ui.Answer(DialogResult.OK, () => Ui.Click(item, "btnsave_Click")));
-            Assert.Equal(new[] { "P1|Gold Oil|120.50", "P2|Sona Rice|48.00" }, Rows("select itemcode, itemname, rate from product where companyname = @p0 order by itemcode"));
+            Assert.Equal(new[] { "P1|Gold Oil|120.50", "P2|Sona Rice|48.00" }, Db.Rows("select itemcode, itemname, rate from product where companyname = @p0 order by itemcode", Co));
 
             Ui.Call(item, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, 0));
             Assert.Equal(new[] { "Do you want delete the Record?", "Deleted" }, Ui.Answer(DialogResult.Yes, () => Ui.Click(item, "btndelete_Click")));
-            Assert.Equal(new[] { "P2|Sona Rice|Rice|Gold|Kg|40.00|48.00|55.00|5.00" }, Lines(grid));
+            Assert.Equal(new[] { "P2|Sona Rice|Rice|Gold|Kg|40.00|48.00|55.00|5.00" }, Ui.Lines(grid));
         }
 
         [Theory]
@@ -102,7 +84,7 @@ namespace Tests
         [InlineData("btnunit_Click", "cmbunit", "unit", typeof(masterunit))]
         public void ButtonBesideADropDownOpensItsMasterAndTheNameAddedThereIsListed(string button, string combo, string table, System.Type editor)
         {
-            var item = Show(new masteritem());
+            var item = Ui.Show(new masteritem());
             Control uc = null;
             Ui.Answer(DialogResult.OK, () => Ui.Click(item, button), form =>
             {
@@ -112,13 +94,13 @@ namespace Tests
             });
             Assert.IsType(editor, uc);
             Assert.Equal(new object[] { "Fresh" }, Ui.Get<ComboBox>(item, combo).Items.Cast<object>());
-            Assert.Equal(new[] { "Fresh" }, Rows("select name from " + table + " where companyname = @p0"));
+            Assert.Equal(new[] { "Fresh" }, Db.Rows("select name from " + table + " where companyname = @p0", Co));
         }
 
         [Fact]
         public void ProductRefusesAnEmptyCodeOrNameAndARateThatIsNotANumber()
         {
-            var item = Show(new masteritem());
+            var item = Ui.Show(new masteritem());
             foreach (var values in new[] { new[] { "", "Salt", "", "", "", "1", "2", "3", "0" }, new[] { "P9", " ", "", "", "", "1", "2", "3", "0" } })
             {
                 Fill(item, values);
@@ -132,7 +114,7 @@ namespace Tests
                 Assert.Equal(new[] { "Enter the Rate as a Number" }, Ui.Answer(DialogResult.OK, () => Ui.Click(item, "btnsave_Click")));
             }
             Assert.Equal("P9", Ui.Get<TextBox>(item, "txtitemcode").Text);
-            Assert.Empty(Rows("select itemcode from product where companyname = @p0"));
+            Assert.Empty(Db.Rows("select itemcode from product where companyname = @p0", Co));
         }
     }
 }

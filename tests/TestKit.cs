@@ -12,7 +12,17 @@ namespace Tests
     /// <summary>The test database, on the program's own settings (App.config).</summary>
     public static class Db
     {
-        static Db() { Program.LoadSettings(); }
+        /// <summary>
+        /// The company App.config names. The settings are read once, as the program reads them at
+        /// its start: once System.Web's encoder has run, Mono's AppSettings reads empty.
+        /// </summary>
+        public static readonly string MainCompany;
+
+        static Db()
+        {
+            Program.LoadSettings();
+            MainCompany = connection.companyname_global;
+        }
 
         public static DataTable Query(string sql, params object[] values)
         {
@@ -24,6 +34,12 @@ namespace Tests
         }
 
         public static void Exec(string sql, params object[] values) { Query(sql, values); }
+
+        /// <summary>The rows of the query, fields joined by '|'.</summary>
+        public static string[] Rows(string sql, params object[] values)
+        {
+            return Query(sql, values).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        }
 
         /// <summary>
         /// Makes the company the program's own and removes its rows from the named tables, so
@@ -49,6 +65,20 @@ namespace Tests
 
         /// <summary>Calls a Click handler the way its button does.</summary>
         public static void Click(object target, string handler) { Call(target, handler, target, EventArgs.Empty); }
+
+        /// <summary>Puts a screen in a shown form, as the ribbon puts it in its panel.</summary>
+        public static T Show<T>(T screen) where T : Control
+        {
+            new Form { Controls = { screen } }.Show();
+            return screen;
+        }
+
+        /// <summary>The grid's rows, cells joined by '|', without the new-row placeholder.</summary>
+        public static string[] Lines(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
+        }
 
         public static T Get<T>(object target, string field)
         {
