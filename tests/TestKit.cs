@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ManagementSystem;
-using MySql.Data.MySqlClient;
 
 namespace Tests
 {
@@ -26,11 +25,7 @@ namespace Tests
 
         public static DataTable Query(string sql, params object[] values)
         {
-            var command = new MySqlCommand(sql, new connection().conn);
-            for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
-            var table = new DataTable();
-            new MySqlDataAdapter(command).Fill(table);
-            return table;
+            return SqlHelper.ExecuteReader(new connection().conn, sql, values.SelectMany((value, i) => new[] { "@p" + i, value }).ToArray());
         }
 
         public static void Exec(string sql, params object[] values) { Query(sql, values); }

@@ -17,5 +17,18 @@ namespace ManagementSystem
             new MySqlDataAdapter(command).Fill(table);
             return table;
         }
+
+        /// <summary>
+        /// The same with parameters, given as name, value pairs: ("@name", value, ...).
+        /// </summary>
+        public static DataTable ExecuteReader(MySqlConnection connection, string commandText, params object[] parameters)
+        {
+            MySqlDataAdapter adapter = new MySqlDataAdapter(commandText, connection);
+            for (int i = 0; i < parameters.Length; i += 2)
+                adapter.SelectCommand.Parameters.AddWithValue((string)parameters[i], parameters[i + 1]);
+            DataTable table = new DataTable();
+            adapter.Fill(table);
+            return table;
+        }
     }
 }

@@ -20,10 +20,7 @@ namespace ManagementSystem
 
         protected override void btnshow_Click(object sender, EventArgs e)
         {
-            DataTable dtr = new DataTable();
-            MySqlDataAdapter companyAdapter = new MySqlDataAdapter("select * from companyinfo1 where companyname like @companyname", obj.conn);
-            companyAdapter.SelectCommand.Parameters.AddWithValue("@companyname", companyname1 ?? "");
-            companyAdapter.Fill(dtr);
+            DataTable dtr = SqlHelper.ExecuteReader(obj.conn, "select * from companyinfo1 where companyname like @companyname", "@companyname", companyname1 ?? "");
             if (dtr.Rows.Count > 0)
             {
                 companyname = dtr.Rows[0][0].ToString();

@@ -39,7 +39,7 @@ namespace ManagementSystem.Master
         public void load()
         {
             dataGridView1.Rows.Clear();
-            foreach (DataRow row in mastername.Run(obj.conn, "select " + string.Join(",", columns) + " from product where companyname like @companyname order by itemcode", "@companyname", connection.companyname_global).Rows)
+            foreach (DataRow row in SqlHelper.ExecuteReader(obj.conn, "select " + string.Join(",", columns) + " from product where companyname like @companyname order by itemcode", "@companyname", connection.companyname_global).Rows)
                 dataGridView1.Rows.Add(row.ItemArray);
             foreach (Control c in fields) c.Text = "";
         }
@@ -69,8 +69,8 @@ namespace ManagementSystem.Master
                 p.Add("@" + columns[i]);
                 p.Add(i > 4 ? (object)d : fields[i].Text);
             }
-            bool found = mastername.Run(obj.conn, "select itemcode from product where itemcode = @itemcode and companyname like @companyname", p.ToArray()).Rows.Count > 0;
-            mastername.Run(obj.conn, found ? "update product set itemname = @itemname, category = @category, brand = @brand, unit = @unit, purchaserate = @purchaserate, rate = @rate, mrp = @mrp, taxpercent = @taxpercent where itemcode = @itemcode and companyname like @companyname"
+            bool found = SqlHelper.ExecuteReader(obj.conn, "select itemcode from product where itemcode = @itemcode and companyname like @companyname", p.ToArray()).Rows.Count > 0;
+            SqlHelper.ExecuteReader(obj.conn, found ? "update product set itemname = @itemname, category = @category, brand = @brand, unit = @unit, purchaserate = @purchaserate, rate = @rate, mrp = @mrp, taxpercent = @taxpercent where itemcode = @itemcode and companyname like @companyname"
                 : "insert into product (" + string.Join(",", columns) + ",companyname) values (@" + string.Join(",@", columns) + ",@companyname)", p.ToArray());
             MessageBox.Show(found ? "Updated" : "Saved");
             load();
@@ -79,7 +79,7 @@ namespace ManagementSystem.Master
         private void btndelete_Click(object sender, EventArgs e)
         {
             if (!mastername.AskDelete()) return;
-            mastername.Run(obj.conn, "delete from product where itemcode = @itemcode and companyname like @companyname", "@itemcode", txtitemcode.Text, "@companyname", connection.companyname_global);
+            SqlHelper.ExecuteReader(obj.conn, "delete from product where itemcode = @itemcode and companyname like @companyname", "@itemcode", txtitemcode.Text, "@companyname", connection.companyname_global);
             MessageBox.Show("Deleted");
             load();
         }

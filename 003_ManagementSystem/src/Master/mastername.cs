@@ -23,20 +23,10 @@ namespace ManagementSystem.Master
             label1.Text = Column1.HeaderText = caption;
         }
 
-        /// <summary>Runs sql on conn, its parameters given as name, value pairs, and returns the rows.</summary>
-        public static DataTable Run(MySqlConnection conn, string sql, params object[] parameters)
-        {
-            MySqlDataAdapter da = new MySqlDataAdapter(sql, conn);
-            for (int i = 0; i < parameters.Length; i += 2) da.SelectCommand.Parameters.AddWithValue((string)parameters[i], parameters[i + 1]);
-            DataTable dt = new DataTable();
-            da.Fill(dt);
-            return dt;
-        }
-
         /// <summary>The company's names in table, in order; the product's drop-downs list them too.</summary>
         public static object[] Names(MySqlConnection conn, string table)
         {
-            return Run(conn, "select name from " + table + " where companyname like @companyname order by name", "@companyname", connection.companyname_global).Rows.Cast<DataRow>().Select(r => r[0]).ToArray();
+            return SqlHelper.ExecuteReader(conn, "select name from " + table + " where companyname like @companyname order by name", "@companyname", connection.companyname_global).Rows.Cast<DataRow>().Select(r => r[0]).ToArray();
         }
 
         /// <summary>Asks before a delete; true when the answer is Yes.</summary>
@@ -66,7 +56,7 @@ namespace ManagementSystem.Master
 
         protected void btnsave_Click(object sender, EventArgs e)
         {
-            Run(obj.conn, "insert into " + table + " (name, companyname) values (@name, @companyname)", "@name", txtname.Text, "@companyname", connection.companyname_global);
+            SqlHelper.ExecuteReader(obj.conn, "insert into " + table + " (name, companyname) values (@name, @companyname)", "@name", txtname.Text, "@companyname", connection.companyname_global);
             MessageBox.Show("Saved");
             load();
         }
@@ -74,7 +64,7 @@ namespace ManagementSystem.Master
         protected void btndelete_Click(object sender, EventArgs e)
         {
             if (!AskDelete()) return;
-            Run(obj.conn, "delete from " + table + " where name = @name and companyname like @companyname", "@name", txtname.Text, "@companyname", connection.companyname_global);
+            SqlHelper.ExecuteReader(obj.conn, "delete from " + table + " where name = @name and companyname like @companyname", "@name", txtname.Text, "@companyname", connection.companyname_global);
             MessageBox.Show("Deleted");
             load();
         }

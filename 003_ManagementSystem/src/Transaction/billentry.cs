@@ -1,8 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 
 namespace ManagementSystem.Transaction
 {
@@ -40,17 +40,13 @@ namespace ManagementSystem.Transaction
         /// </summary>
         DataTable query(string sql, params object[] values)
         {
-            DataTable result = new DataTable();
-            using (MySqlDataAdapter adapter = new MySqlDataAdapter(sql, obj.conn))
+            List<object> parameters = new List<object> { "@companyname", companyname, "@billno", txtbillno.Text, "@vochertype", billmodel };
+            for (int i = 0; i < values.Length; i++)
             {
-                adapter.SelectCommand.Parameters.AddWithValue("@companyname", companyname);
-                adapter.SelectCommand.Parameters.AddWithValue("@billno", txtbillno.Text);
-                adapter.SelectCommand.Parameters.AddWithValue("@vochertype", billmodel);
-                for (int i = 0; i < values.Length; i++)
-                    adapter.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
-                adapter.Fill(result);
+                parameters.Add("@p" + i);
+                parameters.Add(values[i]);
             }
-            return result;
+            return SqlHelper.ExecuteReader(obj.conn, sql, parameters.ToArray());
         }
 
         /// <summary>

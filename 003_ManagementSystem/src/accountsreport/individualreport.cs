@@ -1,7 +1,5 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 
 namespace ManagementSystem.accountsreport
 {
@@ -26,16 +24,8 @@ namespace ManagementSystem.accountsreport
             // The account matches as in monthlyreports: a ledger row by any name or accountfrom
             // starting with the ledger name, cash and bank rows by the account name itself.
             string account = Class1.ACCOUNTNAME == "Ledger_Name" ? Class1.ledgernameaccount + "%" : Class1.ACCOUNTNAME;
-            DataTable dt = new DataTable();
-            using (MySqlDataAdapter adapter = new MySqlDataAdapter("select date,name,particular,accountfrom,vochertype,recno,amount,creditdebit from balncereport where MONTH(date) = @month and YEAR(date) = @year and (name like @account or accountfrom like @account) and companyname like @companyname order by id", obj.conn))
-            {
-                adapter.SelectCommand.Parameters.AddWithValue("@month", date.Month);
-                adapter.SelectCommand.Parameters.AddWithValue("@year", date.Year);
-                adapter.SelectCommand.Parameters.AddWithValue("@account", account);
-                adapter.SelectCommand.Parameters.AddWithValue("@companyname", companyname);
-                adapter.Fill(dt);
-            }
-            GridView1.DataSource = dt;
+            GridView1.DataSource = SqlHelper.ExecuteReader(obj.conn, "select date,name,particular,accountfrom,vochertype,recno,amount,creditdebit from balncereport where MONTH(date) = @month and YEAR(date) = @year and (name like @account or accountfrom like @account) and companyname like @companyname order by id",
+                "@month", date.Month, "@year", date.Year, "@account", account, "@companyname", companyname);
         }
     }
 }
