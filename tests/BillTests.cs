@@ -38,10 +38,10 @@ namespace Tests
         /// <summary>Rice x 2 less 10 and Oil x 3, at sales rates for debtors' bills and purchase
         /// rates for creditors' bills.</summary>
         [Theory]
-        [InlineData(typeof(sales), "transactionsales", "Ravi", "100.00|10.00|190.00|28.98|14.49|14.49", "50.00|0.00|150.00|7.14|3.57|3.57", "Sales|340.00|Credit", "Three Hundred Forty Only", typeof(Print))]
-        [InlineData(typeof(Purchase), "transactionpurchase", "Kumar", "80.00|10.00|150.00|22.88|11.44|11.44", "40.00|0.00|120.00|5.71|2.86|2.86", "Purchase|270.00|Debit", "Two Hundred Seventy Only", typeof(frmpurchaseprint))]
-        [InlineData(typeof(purchasereturn), "transactionpurchasereturn", "Kumar", "80.00|10.00|150.00|22.88|11.44|11.44", "40.00|0.00|120.00|5.71|2.86|2.86", "Purchase Return|270.00|Credit", "Two Hundred Seventy Only", typeof(frmsalesprint))]
-        [InlineData(typeof(salesreturn), "transactionsalesreturn", "Ravi", "100.00|10.00|190.00|28.98|14.49|14.49", "50.00|0.00|150.00|7.14|3.57|3.57", "Sales Return|340.00|Debit", "Three Hundred Forty Only", typeof(frmsalesprint))]
+        [InlineData(typeof(sales), "transactionsales", "Ravi", "100.00|10.00|190.00|28.98|14.49|14.49", "50.00|0.00|150.00|7.14|3.57|3.57", "Sales|340.00|Debit", "Three Hundred Forty Only", typeof(Print))]
+        [InlineData(typeof(Purchase), "transactionpurchase", "Kumar", "80.00|10.00|150.00|22.88|11.44|11.44", "40.00|0.00|120.00|5.71|2.86|2.86", "Purchase|270.00|Credit", "Two Hundred Seventy Only", typeof(frmpurchaseprint))]
+        [InlineData(typeof(purchasereturn), "transactionpurchasereturn", "Kumar", "80.00|10.00|150.00|22.88|11.44|11.44", "40.00|0.00|120.00|5.71|2.86|2.86", "Purchase Return|270.00|Debit", "Two Hundred Seventy Only", typeof(frmsalesprint))]
+        [InlineData(typeof(salesreturn), "transactionsalesreturn", "Ravi", "100.00|10.00|190.00|28.98|14.49|14.49", "50.00|0.00|150.00|7.14|3.57|3.57", "Sales Return|340.00|Credit", "Three Hundred Forty Only", typeof(frmsalesprint))]
         public void ScreenSavesATwoLineBillPostsItToTheDayBookAndPrintsIt(Type type, string table, string party, string rice, string oil, string daybook, string words, Type print)
         {
             Company();

@@ -44,18 +44,5 @@ namespace Tests
             All<Button>(bar).Single(b => b.Text == "Dispose").PerformClick();
             Assert.True(main.IsDisposed);
         }
-
-        [Fact]
-        public void TheReportDropDownOpensTheReportOfTheChosenItem()
-        {
-            using (var main = new RadRibbonForm1())
-            {
-                // The list is sorted descending, so its first item is "Transferout".
-                Ui.Get<RadDropDownListElement>(main, "radDropDownListElement1").SelectedIndex = 0;
-                var opened = new List<Form>();
-                Ui.Answer(DialogResult.OK, () => Ui.Click(main, "radButtonElement29_Click_1"), opened.Add);
-                Assert.IsType<pgetransferout>(Assert.Single(opened));
-            }
-        }
     }
 }

@@ -54,7 +54,10 @@ namespace Tests
 
         public static object Call(object target, string method, params object[] args)
         {
-            try { return target.GetType().GetMethod(method, All).Invoke(target, args); }
+            // Walks up the bases, where a screen's own handlers are private.
+            MethodInfo info = null;
+            for (Type type = target.GetType(); info == null; type = type.BaseType) info = type.GetMethod(method, All);
+            try { return info.Invoke(target, args); }
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 

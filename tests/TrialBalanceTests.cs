@@ -22,22 +22,17 @@ namespace Tests
         {
             Db.Company(Company, "tblparticular", "balncereport", "companyinfo1");
             Db.Exec("insert into companyinfo1 (companyname, address) values (@p0, 'T5 Road')", Company);
-            Ledger("T5 Capital", "CAPITAL ACCOUNT", 1000);
-            Ledger("CASH A/C", "CURRENT ASSETS", 500);
-            Ledger("T5 Creditor", "SUNDRY CREDITORS", 300);
-            Ledger("T5 Debtor", "SUNDRY DEBTORS", 200);
+            foreach (string[] ledger in new[] { new[] { "T5 Capital", "CAPITAL ACCOUNT" }, new[] { "CASH A/C", "CURRENT ASSETS" },
+                new[] { "T5 Creditor", "SUNDRY CREDITORS" }, new[] { "T5 Debtor", "SUNDRY DEBTORS" } })
+                Db.Exec("insert into tblparticular (PARTICULAR, primaryacc, companyname) values (@p0, @p1, @p2)", ledger[0], ledger[1], Company);
             // The monthly report's first row is the month after the period's start.
             month1 = Convert.ToDateTime(Class1.from_date).AddMonths(1);
             Entry("T5 Debtor", "CASH A/C", 200, "Debit", month1.AddDays(9));
             Entry("T5 Debtor", "CASH A/C", 50, "Credit", month1.AddMonths(1).AddDays(14));
+            Entry("T5 Creditor", "T5 Capital", 300, "Credit", month1);
         }
 
         public void Dispose() { main.Dispose(); }
-
-        static void Ledger(string name, string head, decimal total)
-        {
-            Db.Exec("insert into tblparticular (PARTICULAR, primaryacc, TOTAL, companyname) values (@p0, @p1, @p2, @p3)", name, head, total, Company);
-        }
 
         static void Entry(string name, string from, decimal amount, string side, DateTime date)
         {
@@ -70,29 +65,26 @@ namespace Tests
         }
 
         [Fact]
-        public void Ribbon_button_lists_the_ledgers_on_their_heads_sides_and_Color_rehighlights_the_heads()
+        public void Ribbon_button_lists_the_ledgers_postings_on_their_heads_sides_with_the_totals_and_Color_rehighlights_the_heads()
         {
-            var grid = Ui.Get<DataGridView>(Open(), "GridView1");
-            Assert.Equal(new[] { "", "1000.00" }, Sides(Row(grid, "T5 Capital")));
-            Assert.Equal(new[] { "500.00", "" }, Sides(Row(grid, "CASH A/C")));
+            var screen = Open();
+            var grid = Ui.Get<DataGridView>(screen, "GridView1");
+            Assert.Equal(new[] { "", "300.00" }, Sides(Row(grid, "T5 Capital")));
+            Assert.Equal(new[] { "150.00", "" }, Sides(Row(grid, "CASH A/C")));
             Assert.Equal(new[] { "", "300.00" }, Sides(Row(grid, "T5 Creditor")));
-            Assert.Equal(new[] { "200.00", "" }, Sides(Row(grid, "T5 Debtor")));
+            // Debit 200 and Credit 50: a balance of -150, shown by its size on the head's side.
+            Assert.Equal(new[] { "150.00", "" }, Sides(Row(grid, "T5 Debtor")));
+            Assert.Equal(new[] { "300.00", "600.00" }, new[] { "label7", "label8" }.Select(l => Ui.Get<Label>(screen, l).Text));
 
             var head = Row(grid, "SUNDRY DEBTORS");
             Assert.Equal(Color.LightSteelBlue, head.DefaultCellStyle.BackColor);
             head.DefaultCellStyle.BackColor = Color.Empty;
             Ui.Click(grid.Parent, "button2_Click");
             Assert.Equal(Color.LightSteelBlue, head.DefaultCellStyle.BackColor);
-        }
 
-        [Fact]
-        public void Totals_add_the_shown_amounts_so_a_negative_ledger_counts_by_its_size()
-        {
-            Ledger("T5 Refund", "DIRECT EXPENSE", -100);
-            var screen = Open();
-            Assert.Equal(new[] { "100.00", "" }, Sides(Row(Ui.Get<DataGridView>(screen, "GridView1"), "T5 Refund")));
-            Assert.Equal("800.00", Ui.Get<Label>(screen, "label7").Text);
-            Assert.Equal("1300.00", Ui.Get<Label>(screen, "label8").Text);
+            // Deleting a posting, as a bill's delete does, takes its amount back out.
+            Db.Exec("delete from balncereport where amount = 50 and companyname = @p0", Company);
+            Assert.Equal(new[] { "200.00", "" }, Sides(Row(Ui.Get<DataGridView>(Open(), "GridView1"), "T5 Debtor")));
         }
 
         [Fact]
@@ -105,7 +97,7 @@ namespace Tests
             string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.Equal("companyname: " + Company, lines[0]);
             Assert.Equal(table.Rows.Count, lines.Length - 3);
-            Assert.Equal("T5 Debtor | 200.00 | ", lines.Last());
+            Assert.Equal("T5 Debtor | 150.00 | ", lines.Last());
         }
 
         [Fact]

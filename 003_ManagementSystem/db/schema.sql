@@ -4,6 +4,14 @@ CREATE TABLE IF NOT EXISTS tblparticular (sno INT, PARTICULAR VARCHAR(100), addr
   phone VARCHAR(50), narration VARCHAR(200), primaryacc VARCHAR(100), TOTAL DECIMAL(14,2) NOT NULL DEFAULT 0, companyname VARCHAR(100));
 CREATE TABLE IF NOT EXISTS balncereport (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), particular VARCHAR(100), amount DECIMAL(14,2),
   creditdebit VARCHAR(10), date DATE, accountfrom VARCHAR(100), vochertype VARCHAR(50), recno VARCHAR(20), companyname VARCHAR(100));
+-- Each ledger's TOTAL follows its postings: a row adds its amount (Credit positive, Debit
+-- negative) to the ledgers named in name and accountfrom, and takes it back out when deleted.
+CREATE TRIGGER IF NOT EXISTS balncereport_post AFTER INSERT ON balncereport FOR EACH ROW
+  UPDATE tblparticular SET TOTAL = TOTAL + IF(NEW.creditdebit = 'Credit', NEW.amount, -NEW.amount)
+  WHERE companyname = NEW.companyname AND PARTICULAR IN (NEW.name, NEW.accountfrom);
+CREATE TRIGGER IF NOT EXISTS balncereport_unpost AFTER DELETE ON balncereport FOR EACH ROW
+  UPDATE tblparticular SET TOTAL = TOTAL - IF(OLD.creditdebit = 'Credit', OLD.amount, -OLD.amount)
+  WHERE companyname = OLD.companyname AND PARTICULAR IN (OLD.name, OLD.accountfrom);
 CREATE TABLE IF NOT EXISTS transactionsales (itemcode VARCHAR(50), itemname VARCHAR(100), qty DECIMAL(14,3), rate DECIMAL(14,2), mrp DECIMAL(14,2),
   discount DECIMAL(14,2), taxpercent DECIMAL(6,2), taxamount DECIMAL(14,2), total DECIMAL(14,2), unit VARCHAR(50), category VARCHAR(100),
   brand VARCHAR(100), size VARCHAR(50), billtype VARCHAR(20), billrate VARCHAR(20), date DATE, customername VARCHAR(100), billno INT,

@@ -44,24 +44,24 @@ namespace ManagementSystem.Master
             txtname.Text = "";
         }
 
-        protected void mastername_Load(object sender, EventArgs e)
+        private void mastername_Load(object sender, EventArgs e)
         {
             load();
         }
 
-        protected void btnnew_Click(object sender, EventArgs e)
+        private void btnnew_Click(object sender, EventArgs e)
         {
             load();
         }
 
-        protected void btnsave_Click(object sender, EventArgs e)
+        private void btnsave_Click(object sender, EventArgs e)
         {
             SqlHelper.ExecuteReader(obj.conn, "insert into " + table + " (name, companyname) values (@name, @companyname)", "@name", txtname.Text, "@companyname", connection.companyname_global);
             MessageBox.Show("Saved");
             load();
         }
 
-        protected void btndelete_Click(object sender, EventArgs e)
+        private void btndelete_Click(object sender, EventArgs e)
         {
             if (!AskDelete()) return;
             SqlHelper.ExecuteReader(obj.conn, "delete from " + table + " where name = @name and companyname like @companyname", "@name", txtname.Text, "@companyname", connection.companyname_global);
@@ -69,7 +69,7 @@ namespace ManagementSystem.Master
             load();
         }
 
-        protected void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // A row index of -1 means the header was clicked.
             if (e.RowIndex < 0) return;

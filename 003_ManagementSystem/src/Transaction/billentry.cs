@@ -10,7 +10,8 @@ namespace ManagementSystem.Transaction
     /// The bill screen shared by Purchase, sales, purchasereturn and salesreturn. Each sets it up
     /// with its name, its line table, its bill model and the primary account of its parties. Rates
     /// come from the product's sales rate for Sundry Debtors parties and its purchase rate
-    /// otherwise; sales and purchase return bills go to the day book as Credit, the others as Debit.
+    /// otherwise. The day book posts each bill on the party's side: sales and purchase return bills
+    /// debit the party, purchase and sales return bills credit it.
     /// </summary>
     public partial class billentry : UserControl
     {
@@ -87,7 +88,7 @@ namespace ManagementSystem.Transaction
         /// tax: total = qty x rate - discount, taxamount = total x tax% / (100 + tax%), half of it
         /// each to cgst and sgst. The print name is the item name.
         /// </summary>
-        protected void btnadd_Click(object sender, EventArgs e)
+        private void btnadd_Click(object sender, EventArgs e)
         {
             decimal qty, discount;
             if (cmbproduct.SelectedIndex < 0)
@@ -119,7 +120,7 @@ namespace ManagementSystem.Transaction
         /// Writes the lines with the header into the table, posts the bill to the day book, then
         /// opens the bill model's print beside the screen and starts the next bill.
         /// </summary>
-        protected void btnsave_Click(object sender, EventArgs e)
+        private void btnsave_Click(object sender, EventArgs e)
         {
             if (lines.Rows.Count == 0)
             {
@@ -138,7 +139,7 @@ namespace ManagementSystem.Transaction
             }
             decimal amount = Convert.ToDecimal(lines.Compute("sum(total)", ""));
             query("insert into balncereport (name,particular,amount,creditdebit,date,accountfrom,vochertype,recno,companyname) values (@p0,@p1,@p2,@p3,@p4,'CASH A/C',@vochertype,@billno,@companyname)",
-                cmbparty.Text, billname, amount, billmodel == "sales" || billmodel == "purchasereturn" ? "Credit" : "Debit", txtdate.Value.Date);
+                cmbparty.Text, billname, amount, billmodel == "sales" || billmodel == "purchasereturn" ? "Debit" : "Credit", txtdate.Value.Date);
             MessageBox.Show("Saved");
             string words = amountwords(amount);
             // Shown, not ShowDialog: the prints dispose themselves on Yes and No, which under Mono
@@ -153,7 +154,7 @@ namespace ManagementSystem.Transaction
         /// Moves the lines of the bill no in the box to the table's deleted twin and removes the
         /// bill's day book row.
         /// </summary>
-        protected void btndelete_Click(object sender, EventArgs e)
+        private void btndelete_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Do you want delete the Record?", "You can Continue!", MessageBoxButtons.YesNo) == DialogResult.No)
             {
