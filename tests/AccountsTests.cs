@@ -13,7 +13,7 @@ namespace Tests
     /// <summary>Party, Day Book and Purchase Bilwise, through their screens and the web service.</summary>
     public class AccountsTests
     {
-        const string Co = "T4Acct";
+        const string Co = "T4 Acct & Co";
 
         [Fact]
         public void PartySavesTwoPartiesListsThemFillsOnClickAndDeletesAfterYes()
@@ -43,6 +43,32 @@ namespace Tests
             Assert.Equal(2, Ui.Lines(grid).Length);
             Assert.Equal(new[] { "Do you want delete the Record?", "Deleted" }, Ui.Answer(DialogResult.Yes, () => Ui.Click(party, "btndelete_Click")));
             Assert.Equal(new[] { "2|Kumar Stores||||||Sundry Creditors" }, Ui.Lines(grid));
+        }
+
+        [Fact]
+        public void PartyRefusesTheRecordSeparatorsAndKeepsTheInputsWhenTheServiceFails()
+        {
+            Db.Company(Co, "tblparticular");
+            var party = Ui.Show(new Glcreation());
+            Ui.Get<TextBox>(party, "txtparticulars").Text = "Ravi Traders";
+            Ui.Get<TextBox>(party, "txtaddress1").Text = "ravi@mail.com";
+            Assert.Equal(new[] { "Enter the fields without ~ and @" }, Ui.Answer(DialogResult.OK, () => Ui.Click(party, "btnsave_Click")));
+            Assert.Empty(Db.Rows("select sno from tblparticular where companyname = @p0", Co));
+            Assert.Equal("ravi@mail.com", Ui.Get<TextBox>(party, "txtaddress1").Text);
+
+            Ui.Get<TextBox>(party, "txtaddress1").Text = "1 Main St";
+            string url = connection.urllinkglobal;
+            connection.urllinkglobal = "http://127.0.0.1:1/";
+            try
+            {
+                var shown = Ui.Answer(DialogResult.OK, () => Ui.Click(party, "btnsave_Click"));
+                Assert.Single(shown);
+                Assert.NotEqual("", shown[0]);
+            }
+            finally { connection.urllinkglobal = url; }
+            Assert.Equal("Ravi Traders", Ui.Get<TextBox>(party, "txtparticulars").Text);
+            Assert.True(Ui.Get<Button>(party, "btnsave").Enabled);
+            Assert.Empty(Db.Rows("select sno from tblparticular where companyname = @p0", Co));
         }
 
         /// <summary>Before the range: credit 1000, debit 400. 10 Feb: credit 300, debit 100. 11 Feb:
@@ -125,6 +151,7 @@ namespace Tests
             report.Show();
             Ui.Get<DateTimePicker>(report, "dtpfromdate").Value = new DateTime(2025, 2, 10);
             Ui.Get<DateTimePicker>(report, "dtptodate").Value = new DateTime(2025, 2, 11);
+            Ui.Click(report, "btnshow_Click");
             Ui.Click(report, "btnshow_Click");
             Assert.Equal(new[] { "companyname: " + Co, "address: 12 Bazaar Street", "", "billno | date | billtype | billrate | total",
                 "1 | " + new DateTime(2025, 2, 10) + " | Cash | Retail | 150.00", "2 | " + new DateTime(2025, 2, 11) + " | Credit | Wholesale | 200.00" },

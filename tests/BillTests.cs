@@ -13,7 +13,7 @@ namespace Tests
     /// <summary>The Purchase, Sales, Purchase Return and Sales Return bills and their prints.</summary>
     public class BillTests
     {
-        const string Co = "T7Bill";
+        const string Co = "T7 Bill & Co";
         static readonly string[] Tables = { "transactionsales", "transactionpurchase", "transactionsalesreturn", "transactionpurchasereturn" };
 
         /// <summary>The company with its header, a debtor, a creditor and two products: Rice (rate 100,

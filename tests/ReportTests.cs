@@ -34,7 +34,7 @@ namespace Tests
             return lines.SkipWhile(l => l != "").Skip(2).Where(l => l != "").ToList();
         }
 
-        /// <summary>Opens a report from the main window, picks the dates, clicks Show and reads it.</summary>
+        /// <summary>Opens a report from the main window, picks the dates, clicks Show twice and reads it.</summary>
         static string Show(Action<RadRibbonForm1> open, DateTime from, DateTime to, out List<string> rows)
         {
             string text = null;
@@ -45,6 +45,8 @@ namespace Tests
                 {
                     Ui.Get<DateTimePicker>(form, "dtpfromdate").Value = from;
                     Ui.Get<DateTimePicker>(form, "dtptodate").Value = to;
+                    // Shown twice, as a user may: the second Show replaces the first one's rows.
+                    Ui.Click(form, "btnshow_Click");
                     Ui.Click(form, "btnshow_Click");
                     text = Ui.Get<ReportViewer>(form, "reportViewer1").ReportText;
                     shown = Rows(form);

@@ -25,8 +25,8 @@ namespace Tests
             foreach (string[] ledger in new[] { new[] { "T5 Capital", "CAPITAL ACCOUNT" }, new[] { "CASH A/C", "CURRENT ASSETS" },
                 new[] { "T5 Creditor", "SUNDRY CREDITORS" }, new[] { "T5 Debtor", "SUNDRY DEBTORS" } })
                 Db.Exec("insert into tblparticular (PARTICULAR, primaryacc, companyname) values (@p0, @p1, @p2)", ledger[0], ledger[1], Company);
-            // The monthly report's first row is the month after the period's start.
-            month1 = Convert.ToDateTime(Class1.from_date).AddMonths(1);
+            // The monthly report's first row is the period's first month.
+            month1 = Convert.ToDateTime(Class1.from_date);
             Entry("T5 Debtor", "CASH A/C", 200, "Debit", month1.AddDays(9));
             Entry("T5 Debtor", "CASH A/C", 50, "Credit", month1.AddMonths(1).AddDays(14));
             Entry("T5 Creditor", "T5 Capital", 300, "Credit", month1);
@@ -101,26 +101,27 @@ namespace Tests
         }
 
         [Fact]
-        public void Ledger_row_opens_25_months_of_its_sums_with_the_chart_and_prints_them()
+        public void Ledger_row_opens_the_periods_months_of_its_sums_with_the_chart_and_prints_them()
         {
             var grid = Ui.Get<DataGridView>(Open(), "GridView1");
             var monthly = (monthlyreports)ClickRow(grid.Parent, "GridView1_CellClick_1", Row(grid, "T5 Debtor"));
             var months = (DataTable)Ui.Get<DataGridView>(monthly, "GridView1").DataSource;
-            Assert.Equal(25, months.Rows.Count);
+            // App.config's period runs from April to March.
+            Assert.Equal(12, months.Rows.Count);
             Assert.Equal(new object[] { month1.ToString("dd/MMM/yyyy"), DBNull.Value, "200.00" }, months.Rows[0].ItemArray);
             Assert.Equal(new object[] { month1.AddMonths(1).ToString("dd/MMM/yyyy"), "50.00", DBNull.Value }, months.Rows[1].ItemArray);
-            Assert.Equal(month1.AddMonths(24).ToString("dd/MMM/yyyy"), months.Rows[24][0]);
+            Assert.Equal(Convert.ToDateTime(Class1.to_date).ToString("MMM/yyyy"), ((string)months.Rows[11][0]).Substring(3));
 
             var series = Ui.Get<Chart>(monthly, "chart1").Series.ToDictionary(s => s.Name, s => s.Points.Select(p => p.YValues[0]).ToList());
             Assert.Equal(new[] { 0, 50.0 }, series["CREDIT"].Take(2));
             Assert.Equal(new[] { 200.0, 0 }, series["DEBIT"].Take(2));
-            Assert.Equal(25, series["DEBIT"].Count);
+            Assert.Equal(12, series["DEBIT"].Count);
 
             string text = null;
             Ui.Answer(DialogResult.OK, () => Ui.Click(monthly, "button1_Click"), f => text = Ui.Get<ReportViewer>(f, "reportViewer1").ReportText);
             string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.Equal(new[] { "companyname: " + Company, "", "DATE | CREDIT | DEBIT", month1.ToString("dd/MMM/yyyy") + " |  | 200.00" }, lines.Take(4));
-            Assert.Equal(3 + 25, lines.Length);
+            Assert.Equal(3 + 12, lines.Length);
         }
 
         [Fact]
@@ -131,7 +132,7 @@ namespace Tests
             var monthly = ClickRow(grid.Parent, "GridView1_CellClick_1", Row(grid, "CASH A/C"));
             Assert.Equal("CASH A/C", Class1.ACCOUNTNAME);
             var months = (DataTable)Ui.Get<DataGridView>(monthly, "GridView1").DataSource;
-            Assert.Equal(25, months.Rows.Count);
+            Assert.Equal(12, months.Rows.Count);
             Assert.Equal("200.00", months.Rows[0]["DEBIT"]);
         }
 

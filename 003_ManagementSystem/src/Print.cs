@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Threading;
 using System.Net;
+using System.Web;
 using System.IO;
 using MySql.Data.MySqlClient;
 using System.Drawing.Imaging;
@@ -41,9 +42,8 @@ namespace ManagementSystem
 
         }
         /// <summary>
-        /// Fetches a URL and returns the body as text. Any failure in the request or the read
-        /// returns "", so callers cannot tell an error from an empty reply. The response is closed
-        /// in every case.
+        /// Fetches a URL and returns the body as text. Any failure in the request or the read is
+        /// shown to the user and returns "". The response is closed in every case.
         /// </summary>
         public static string Get_HTML(string Url)
         {
@@ -62,8 +62,9 @@ namespace ManagementSystem
                 urlcontent = sr.ReadToEnd();
                 sr.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
                 urlcontent = "";
             }
             finally
@@ -84,7 +85,7 @@ namespace ManagementSystem
             try
             {
                 string companyname1 = connection.companynameglobal;
-                string postvalue = Get_HTML(connection.urllinkglobal + "purchase.php?companyinfo=" + companyname1);
+                string postvalue = Get_HTML(connection.urllinkglobal + "purchase.php?companyinfo=" + HttpUtility.UrlEncode(companyname1));
 
                 // The reply holds records separated by '@' and fields separated by '~'. Only the
                 // first record is used: field 0 is the name and field 1 the address, so "Shop~Main
@@ -119,7 +120,7 @@ namespace ManagementSystem
                     // The id is parsed as an integer first. A non-numeric id throws, is caught
                     // below, and an empty report is still rendered.
                     string send1 =Convert.ToInt32(id1).ToString( )+ "~" + connection.companynameglobal;
-                    string postvalue = Get_HTML(connection.urllinkglobal + "sales.php?salesprint=" + send1 + "");
+                    string postvalue = Get_HTML(connection.urllinkglobal + "sales.php?salesprint=" + HttpUtility.UrlEncode(send1) + "");
 
                     string svbb1 = postvalue.Trim();
                     var svbb = svbb1.Split('@');
@@ -156,7 +157,7 @@ namespace ManagementSystem
                         workRow[15] = Convert.ToDateTime(svb[15].ToString());
                         workRow[16] = svb[16].ToString();
                         workRow[17] = Convert.ToInt32(svb[17].ToString());
-                        workRow[18] = svb[1].ToString();
+                        workRow[18] = svb[18].ToString();
                         workRow[19] = svb[19].ToString();
                         workRow[20] = Convert.ToDecimal(svb[20].ToString());
                         workRow[21] = Convert.ToDecimal(svb[21].ToString());
@@ -194,7 +195,7 @@ namespace ManagementSystem
                 try
                 {
                     string send1 = id1 + "~" + connection.companynameglobal;
-                    string postvalue = Get_HTML(connection.urllinkglobal + "purchase.php?purchaseprint=" + send1 + "");
+                    string postvalue = Get_HTML(connection.urllinkglobal + "purchase.php?purchaseprint=" + HttpUtility.UrlEncode(send1) + "");
 
                     string svbb1 = postvalue.Trim();
                     var svbb = svbb1.Split('@');
@@ -224,7 +225,7 @@ namespace ManagementSystem
                         workRow[15] = Convert.ToDateTime(svb[15].ToString());
                         workRow[16] = svb[16].ToString();
                         workRow[17] = Convert.ToInt32(svb[17].ToString());
-                        workRow[18] = svb[1].ToString();
+                        workRow[18] = svb[18].ToString();
                         workRow[19] = svb[19].ToString();
                         workRow[20] = Convert.ToDecimal(svb[20].ToString());
                         workRow[21] = Convert.ToDecimal(svb[21].ToString());

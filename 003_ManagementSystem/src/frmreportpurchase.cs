@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Net;
+using System.Web;
 using System.IO;
 using MySql.Data.MySqlClient;
 using System.Drawing.Imaging;
@@ -48,7 +49,7 @@ namespace ManagementSystem
 
         /// <summary>
         /// Loads the company header, then the purchases between the two picked dates, into the
-        /// report. Each click adds rows to the bill table.
+        /// report. Each click replaces the rows of the bill table.
         /// </summary>
         protected virtual void btnshow_Click(object sender, EventArgs e)
         {
@@ -57,7 +58,7 @@ namespace ManagementSystem
                     string companyname1 = connection.companynameglobal;
                     // The reply format is the same as in the print form: first '@' record, field 0
                     // name, field 1 address. On failure companyname stays "".
-                    string postvalue = Get_HTML(connection.urllinkglobal + "purchase.php?companyinfo=" + companyname1);
+                    string postvalue = Get_HTML(connection.urllinkglobal + "purchase.php?companyinfo=" + HttpUtility.UrlEncode(companyname1));
                     string svbb1 = postvalue.Trim();
                     var svbb = svbb1.Split('@');
                     var arraycount = svbb[0];
@@ -78,9 +79,10 @@ namespace ManagementSystem
                     // The '/' in the format is replaced by the current culture's date separator.
                     // The fourth field names the table the service reads.
                     string sendval = dtpfromdate.Value.ToString("yyyy/MM/dd") + "~" + dtptodate.Value.ToString("yyyy/MM/dd") + "~" + connection.companynameglobal + "~" + table;
-                    string postvalue = Get_HTML(connection.urllinkglobal + "salesprint.php?salesitemwise=" + sendval + "");
+                    string postvalue = Get_HTML(connection.urllinkglobal + "salesprint.php?salesitemwise=" + HttpUtility.UrlEncode(sendval) + "");
                     string svbb1 = postvalue.Trim();
                     var svbb = svbb1.Split('@');
+                    this.DataSet1.Tables[table].Clear();
                     // The piece after the last '@' is left out. An empty reply adds no rows.
                     var arraycount = svbb.Length - 2;
                     for (var i = 0; i <= arraycount; i++)
@@ -105,8 +107,8 @@ namespace ManagementSystem
 
                 catch (Exception ex)
                 {
-                    // A bad line ends the loop. Earlier rows remain and are shown.
-                    Console.WriteLine(ex.Message);
+                    // A bad line ends the loop and is shown. Earlier rows remain and are shown.
+                    MessageBox.Show(ex.Message);
                 }
                 reportViewer1.RefreshReport();
         }
@@ -128,8 +130,10 @@ namespace ManagementSystem
                 urlcontent = sr.ReadToEnd();
                 sr.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
+                // The failure is shown; the caller then sees an empty reply.
+                MessageBox.Show(ex.Message);
                 urlcontent = "";
             }
             finally

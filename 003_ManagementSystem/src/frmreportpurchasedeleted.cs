@@ -67,7 +67,8 @@ namespace ManagementSystem
             da.SelectCommand.Parameters.AddWithValue("@todate", dtptodate.Value.ToString("yyyy/MM/dd"));
             da.SelectCommand.Parameters.AddWithValue("@companyname", companyname1 ?? "");
             // The report reads this table through transactionpurchasedeletedBindingSource,
-            // registered as "DataSet1".
+            // registered as "DataSet1". Each Show replaces the rows of the last one.
+            this.DataSet1.transactionpurchasedeleted.Clear();
             this.da.Fill(this.DataSet1.transactionpurchasedeleted);
             this.reportViewer1.RefreshReport();
 

@@ -69,7 +69,8 @@ namespace ManagementSystem
             da.SelectCommand.Parameters.AddWithValue("@todate", dtptodate.Value.ToString("yyyy/MM/dd"));
             da.SelectCommand.Parameters.AddWithValue("@companyname", companyname1 ?? "");
             // The report reads this table through transactionpurchaseBindingSource, registered as
-            // "DataSet1".
+            // "DataSet1". Each Show replaces the rows of the last one.
+            this.DataSet1.transactionpurchase.Clear();
             this.da.Fill(this.DataSet1.transactionpurchase);
             this.reportViewer1.RefreshReport();
 

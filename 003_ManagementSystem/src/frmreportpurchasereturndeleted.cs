@@ -50,6 +50,8 @@ namespace ManagementSystem
             da.SelectCommand.Parameters.AddWithValue("@fromdate", dtpfromdate.Value.ToString("yyyy/MM/dd"));
             da.SelectCommand.Parameters.AddWithValue("@todate", dtptodate.Value.ToString("yyyy/MM/dd"));
             da.SelectCommand.Parameters.AddWithValue("@companyname", companyname1 ?? "");
+            // Each Show replaces the rows of the last one.
+            this.DataSet1.transactionpurchase.Clear();
             da.Fill(this.DataSet1.transactionpurchase);
             this.reportViewer1.RefreshReport();
         }

@@ -67,7 +67,9 @@ namespace ManagementSystem
             da.SelectCommand.Parameters.AddWithValue("@fromdate", dtpfromdate.Value.ToString("yyyy/MM/dd"));
             da.SelectCommand.Parameters.AddWithValue("@todate", dtptodate.Value.ToString("yyyy/MM/dd"));
             da.SelectCommand.Parameters.AddWithValue("@companyname", companyname1 ?? "");
-            // The report reads this table through the data source named "DataSet1".
+            // The report reads this table through the data source named "DataSet1". Each Show
+            // replaces the rows of the last one.
+            this.DataSet1.transactionsales.Clear();
             this.da.Fill(this.DataSet1.transactionsales);
             this.reportViewer1.RefreshReport();
         }

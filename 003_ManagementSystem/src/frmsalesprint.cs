@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Web;
 using MySql.Data.MySqlClient;
 namespace ManagementSystem
 {
@@ -47,7 +48,7 @@ namespace ManagementSystem
 
         /// <summary>
         /// Returns the response body of Url as text. Any failure, such as network or HTTP error
-        /// status, yields an empty string instead of an exception, so callers must cope with "".
+        /// status, is shown to the user and yields an empty string, so callers must cope with "".
         /// The response is closed whether or not the read succeeded.
         /// </summary>
         public static string Get_HTML(string Url)
@@ -71,8 +72,9 @@ namespace ManagementSystem
                 strWhole = objReader.ReadToEnd();
                 objReader.Dispose();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
                 strWhole = "";
             }
             finally
@@ -93,7 +95,7 @@ namespace ManagementSystem
             try
             {
                 string companynamev = connection.companynameglobal;
-                string contents = Get_HTML(connection.urllinkglobal + "purchase.php?companyinfo=" + companynamev);
+                string contents = Get_HTML(connection.urllinkglobal + "purchase.php?companyinfo=" + HttpUtility.UrlEncode(companynamev));
 
                 // The reply is read as "name~address@...", and only the first '@' segment is used.
                 // An empty reply gives a single token, so index 1 throws and is caught here. That
@@ -127,7 +129,7 @@ namespace ManagementSystem
             if (billmodel1 == "sales")
             {
                 string getinfo = Convert.ToInt32(id1).ToString() + "~"+connection.companynameglobal+ "~transactionsales";
-                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + getinfo);
+                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + HttpUtility.UrlEncode(getinfo));
 
                 string trimmedproductinfo = contents.Trim();
                 getproductlist = trimmedproductinfo.Split('@');
@@ -135,7 +137,7 @@ namespace ManagementSystem
             if (billmodel1 == "purchase")
             {
                 string getinfo = Convert.ToInt32(id1).ToString() + "~" + connection.companynameglobal + "~transactionpurchase";
-                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + getinfo);
+                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + HttpUtility.UrlEncode(getinfo));
 
                 string trimmedproductinfo = contents.Trim();
                 getproductlist = trimmedproductinfo.Split('@');
@@ -145,7 +147,7 @@ namespace ManagementSystem
             if (billmodel1 == "salesreturn")
             {
                 string getinfo = Convert.ToInt32(id1).ToString() + "~" + connection.companynameglobal + "~transactionsalesreturn";
-                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + getinfo);
+                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + HttpUtility.UrlEncode(getinfo));
 
                 string trimmedproductinfo = contents.Trim();
                 getproductlist = trimmedproductinfo.Split('@');
@@ -153,7 +155,7 @@ namespace ManagementSystem
             if (billmodel1 == "purchasereturn")
             {
                 string getinfo = Convert.ToInt32(id1).ToString() + "~" + connection.companynameglobal + "~transactionpurchasereturn";
-                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + getinfo);
+                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + HttpUtility.UrlEncode(getinfo));
 
                 string trimmedproductinfo = contents.Trim();
                 getproductlist = trimmedproductinfo.Split('@');
@@ -161,7 +163,7 @@ namespace ManagementSystem
             if (billmodel1 == "transferin")
             {
                 string getinfo = Convert.ToInt32(id1).ToString() + "~" + connection.companynameglobal + "~transferin";
-                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + getinfo);
+                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + HttpUtility.UrlEncode(getinfo));
 
                 string trimmedproductinfo = contents.Trim();
                 getproductlist = trimmedproductinfo.Split('@');
@@ -169,7 +171,7 @@ namespace ManagementSystem
             if (billmodel1 == "transferout")
             {
                 string getinfo = Convert.ToInt32(id1).ToString() + "~" + connection.companynameglobal + "~transferout";
-                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + getinfo);
+                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + HttpUtility.UrlEncode(getinfo));
 
                 string trimmedproductinfo = contents.Trim();
                 getproductlist = trimmedproductinfo.Split('@');
@@ -177,7 +179,7 @@ namespace ManagementSystem
             if (billmodel1 == "dummybill")
             {
                 string getinfo = Convert.ToInt32(id1).ToString() + "~" + connection.companynameglobal + "~transactionsalesdummy";
-                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + getinfo);
+                string contents = Get_HTML(connection.urllinkglobal + "salesprint.php?reportprint=" + HttpUtility.UrlEncode(getinfo));
 
                 string trimmedproductinfo = contents.Trim();
                 getproductlist = trimmedproductinfo.Split('@');
@@ -250,24 +252,26 @@ namespace ManagementSystem
         {
             try
             {
-                //creating a Process
-                Process printProcess = new Process();
-                //Set the information for the process like FileName, Verb, etc.
-                printProcess.StartInfo = new ProcessStartInfo()
+                //creating a Process, released when the block ends however it ends
+                using (Process printProcess = new Process())
                 {
-                    Verb = "print",
-                    FileName = Environment.CurrentDirectory + @"\output.pdf",
-                    CreateNoWindow = true,
-                    WindowStyle = ProcessWindowStyle.Hidden
-                };
-                //start the process
-                printProcess.Start();
-                //WAIT for process to finish WaitForIdle helps for that
-                printProcess.WaitForInputIdle();
-                System.Threading.Thread.Sleep(3000);
-                if (false == printProcess.CloseMainWindow())
-                { //The associated process's main window can be closed. Or, if there is no main window, these methods return false.
-                    printProcess.Kill();
+                    //Set the information for the process like FileName, Verb, etc.
+                    printProcess.StartInfo = new ProcessStartInfo()
+                    {
+                        Verb = "print",
+                        FileName = Environment.CurrentDirectory + @"\output.pdf",
+                        CreateNoWindow = true,
+                        WindowStyle = ProcessWindowStyle.Hidden
+                    };
+                    //start the process
+                    printProcess.Start();
+                    //WAIT for process to finish WaitForIdle helps for that
+                    printProcess.WaitForInputIdle();
+                    System.Threading.Thread.Sleep(3000);
+                    if (false == printProcess.CloseMainWindow())
+                    { //The associated process's main window can be closed. Or, if there is no main window, these methods return false.
+                        printProcess.Kill();
+                    }
                 }
             }
             catch

@@ -65,13 +65,28 @@ namespace ManagementSystem.accountsfile
         {
              btnsave.Enabled = false;
             string s = "";
-            // A '~' typed into any field adds an extra separator and shifts every later field.
             // Example: serial 12 with only a name "A" and the default type gives "12~A~~~~~~Sundry
             // Creditors~" followed by the company.
             s = txtsno.Text + "~" + txtparticulars.Text + "~" +txtaddress1.Text+"~"+txtaddress2.Text+"~"+txtaddress3.Text+"~"+txtphone.Text+ "~"+txtnarration.Text + "~" + cmbprimary.Text+"~"+companyname;
+            // '~' separates the fields and '@' ends each record the service lists, so a field
+            // holding either would shift the fields or split the record: it is refused, and the
+            // inputs stay as typed.
+            if (s.Split('~').Length != 9 || s.Contains("@"))
+            {
+                MessageBox.Show("Enter the fields without ~ and @");
+                btnsave.Enabled = true;
+                return;
+            }
             // The whole joined string is URL-encoded as a single query value, so spaces and '&' in
             // user text do not break the URL.
             string data = Get_HTML(connection.urllinkglobal + "ledgercreation.php?productsave=" + HttpUtility.UrlEncode(s));
+            // An empty reply is a failed request, already shown by Get_HTML: nothing was saved,
+            // so the inputs stay for another try.
+            if (data == "")
+            {
+                btnsave.Enabled = true;
+                return;
+            }
             MessageBox.Show(data);
              // Reloading shows the saved row, clears the inputs and moves the serial on; Save is
              // then enabled again for the next party.
@@ -134,8 +149,8 @@ namespace ManagementSystem.accountsfile
             cmbprimary.Text = "Sundry Creditors";
         }
          /// <summary>
-         /// Any failure, such as a network error or a bad URL, returns an empty string instead of
-         /// throwing. Callers therefore cannot tell a failure apart from an empty reply.
+         /// Any failure, such as a network error or a bad URL, is shown to the user and returns an
+         /// empty string instead of throwing.
          /// </summary>
          public static string Get_HTML(string Url)
         {
@@ -155,8 +170,9 @@ namespace ManagementSystem.accountsfile
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
                 Content = "";
             }
             finally

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
+using System.Web;
 
 namespace ManagementSystem.accountsreport
 {
@@ -202,9 +203,10 @@ namespace ManagementSystem.accountsreport
             }
             catch (Exception dd)
             {
-
+                MessageBox.Show(dd.Message);
             }
-            // If a row fails to parse, the grid keeps the rows added before the failure.
+            // If a row fails to parse, the failure is shown and the grid keeps the rows added
+            // before it.
             GridView1.DataSource = workTable;
         }
 
@@ -240,7 +242,7 @@ namespace ManagementSystem.accountsreport
                 // '@'-separated field of the reply is used, so a reply of "1500.00@" gives
                 // 1500.00. An empty reply fails the conversion and leaves the total at 0.
                 link = connection.companynameglobal + "~" + f1.ToString("yyyy/MM/dd");
-                output = Get_HTML(connection.urllinkglobal + "daybook.php?openbalance=" + link);
+                output = Get_HTML(connection.urllinkglobal + "daybook.php?openbalance=" + HttpUtility.UrlEncode(link));
                 output = output.Trim();
                 string[] st212 = output.Split('@');
                 debit = debit + Convert.ToDecimal(st212[0]);
@@ -252,7 +254,7 @@ namespace ManagementSystem.accountsreport
             try
             {
                 link = connection.companynameglobal + "~" + f1.ToString("yyyy/MM/dd");
-                output = Get_HTML(connection.urllinkglobal + "daybook.php?openbalance2=" + link);
+                output = Get_HTML(connection.urllinkglobal + "daybook.php?openbalance2=" + HttpUtility.UrlEncode(link));
                 output = output.Trim();
                 string[] st212 = output.Split('@');
                 credit = credit + Convert.ToDecimal(st212[0]);
@@ -297,7 +299,7 @@ namespace ManagementSystem.accountsreport
                 // The key is from~to~company. The reply holds records separated by '@', and each
                 // record has nine '~' fields in the same order as the short query columns.
                 link = txtfrom.Value.ToString("yyyy/MM/dd") + "~" + txtto.Value.ToString("yyyy/MM/dd") + "~" + connection.companynameglobal;
-                output = Get_HTML(connection.urllinkglobal + "daybook.php?daybook=" + link);
+                output = Get_HTML(connection.urllinkglobal + "daybook.php?daybook=" + HttpUtility.UrlEncode(link));
                 output = output.Trim();
                 string[] st212 = output.Split('@');
                 // The last split element is skipped, since a reply ending in '@' leaves it empty.
@@ -393,7 +395,7 @@ namespace ManagementSystem.accountsreport
             }
             catch (Exception dd)
             {
-
+                MessageBox.Show(dd.Message);
             }
             GridView1.DataSource = workTable;
 
@@ -435,8 +437,8 @@ namespace ManagementSystem.accountsreport
         }
 
         /// <summary>
-        /// Fetches the URL and returns the whole body. Any failure returns "" instead of throwing,
-        /// so callers only see it when parsing fails.
+        /// Fetches the URL and returns the whole body. Any failure is shown to the user and returns
+        /// "" instead of throwing.
         /// </summary>
         public static string Get_HTML(string Url)
         {
@@ -451,8 +453,9 @@ namespace ManagementSystem.accountsreport
                 txt = reader.ReadToEnd();
                 reader.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
                 txt = "";
             }
             finally

@@ -48,6 +48,8 @@ namespace ManagementSystem.accountsreport
                 // Convert.ToDateTime uses the current culture, so from_date has to be in that
                 // culture's date format.
                 DateTime startdate = Convert.ToDateTime(date1);
+                // One row a month, from from_date's month through to_date's month.
+                int months = (Convert.ToDateTime(date2).Year - startdate.Year) * 12 + Convert.ToDateTime(date2).Month - startdate.Month + 1;
                 // All three columns hold strings, so the grid, the chart and the print form must
                 // parse the amounts themselves.
                 workTable.Columns.Add("DATE", System.Type.GetType("System.String"));
@@ -60,14 +62,12 @@ namespace ManagementSystem.accountsreport
                     #region
                     try
                     {
-                        for (int j = 0; j < 25; j++)
+                        for (int j = 0; j < months; j++, startdate = startdate.AddMonths(1))
                         {
-                            // Moving the month forward before the query means the first row is the
-                            // month after from_date. From 01/01/2016, the 25 rows run from Feb
-                            // 2016 to Feb 2018. AddMonths works from the previous result, so a
-                            // clamped day stays clamped: 31/01/2016 becomes 29/02/2016, and every
-                            // later row uses the 29th.
-                            startdate = startdate.AddMonths(1);
+                            // The first row is from_date's month: from 01/01/2016 to 31/12/2016,
+                            // the 12 rows run from Jan to Dec 2016. AddMonths works from the
+                            // previous result, so a clamped day stays clamped: 31/01/2016 becomes
+                            // 29/02/2016, and every later row uses the 29th.
                             dr212 = new DataTable();
                             // Esc only escapes quotes for the SQL literal. A % or _ in the ledger
                             // name still acts as a LIKE wildcard, and the trailing % also matches
@@ -124,6 +124,7 @@ namespace ManagementSystem.accountsreport
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                     #endregion
                 }
@@ -132,9 +133,8 @@ namespace ManagementSystem.accountsreport
                     #region
                     try
                     {
-                        for (int i = 0; i < 25; i++)
+                        for (int i = 0; i < months; i++, startdate = startdate.AddMonths(1))
                         {
-                            startdate = startdate.AddMonths(1);
                             one = new DataTable();
                             two = new DataTable();
                             // Here the LIKE has no trailing %, so it only matches the exact
@@ -193,6 +193,7 @@ namespace ManagementSystem.accountsreport
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                     #endregion
                 }
@@ -202,9 +203,8 @@ namespace ManagementSystem.accountsreport
                     #region
                     try
                     {
-                        for (int i = 0; i < 25; i++)
+                        for (int i = 0; i < months; i++, startdate = startdate.AddMonths(1))
                         {
-                            startdate = startdate.AddMonths(1);
                             one = new DataTable();
                             two = new DataTable();
                             // Same per-month query pair as the cash and bank branch, with
@@ -259,6 +259,7 @@ namespace ManagementSystem.accountsreport
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                     #endregion
                 }
@@ -315,6 +316,7 @@ namespace ManagementSystem.accountsreport
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
 
