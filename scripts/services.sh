@@ -18,7 +18,7 @@ if ! up 3307; then
 fi
 mariadb --socket="$data/mysqld.sock" -uroot -e "CREATE DATABASE IF NOT EXISTS shop;
   CREATE USER IF NOT EXISTS 'shop'@'127.0.0.1' IDENTIFIED BY 'shop'; GRANT ALL ON shop.* TO 'shop'@'127.0.0.1';"
-mariadb --socket="$data/mysqld.sock" -uroot shop < "$root/003_ManagementSystem/db/schema.sql"
+mariadb --socket="$data/mysqld.sock" -uroot shop < "$root/ManagementSystem/db/schema.sql"
 
 if ! up 8085; then
   php -S 127.0.0.1:8085 -t "$root/stubs/web" >"$data/php.log" 2>&1 &
