@@ -1,6 +1,5 @@
-// Screens that the first commit opens only from a Hidden or Collapsed ribbon button, or from a
-// handler wired to nothing, and gives no behaviour. Each is the plainest class of the kind its
-// caller needs.
+// Screens the main window opens only from a Hidden or Collapsed ribbon button, or from a
+// handler wired to nothing. Each is an empty class of the kind its caller needs.
 using System.Windows.Forms;
 
 namespace ManagementSystem
