@@ -18,9 +18,7 @@ namespace ManagementSystem.accountsfile
     /// </summary>
     public class Glcreation : UserControl
     {
-         int maxnumber;
         connection obj = new connection();
-        DataRow workRow;
         private Label label1;
         private Label label2;
         private Label label3;
@@ -49,8 +47,6 @@ namespace ManagementSystem.accountsfile
         private Label label9;
         private TextBox txtsno;
         private Label label10;
-        DataTable dr212 = new DataTable();
-        DataTable workTable = new DataTable();
         string companyname = connection.companyname_global;
         private IContainer components = null;
         
@@ -64,10 +60,9 @@ namespace ManagementSystem.accountsfile
         private void btnsave_Click(object sender, EventArgs e)
         {
              btnsave.Enabled = false;
-            string s = "";
             // Example: serial 12 with only a name "A" and the default type gives "12~A~~~~~~Sundry
             // Creditors~" followed by the company.
-            s = txtsno.Text + "~" + txtparticulars.Text + "~" +txtaddress1.Text+"~"+txtaddress2.Text+"~"+txtaddress3.Text+"~"+txtphone.Text+ "~"+txtnarration.Text + "~" + cmbprimary.Text+"~"+companyname;
+            string s = txtsno.Text + "~" + txtparticulars.Text + "~" +txtaddress1.Text+"~"+txtaddress2.Text+"~"+txtaddress3.Text+"~"+txtphone.Text+ "~"+txtnarration.Text + "~" + cmbprimary.Text+"~"+companyname;
             // '~' separates the fields and '@' ends each record the service lists, so a field
             // holding either would shift the fields or split the record: it is refused, and the
             // inputs stay as typed.
@@ -116,8 +111,8 @@ namespace ManagementSystem.accountsfile
 			}
         }
         
-        string[] getproductlist;
-        string[] getproductsplitedlist;
+        string[] records;
+        string[] fields;
         public void load()
         {
             
@@ -125,18 +120,18 @@ namespace ManagementSystem.accountsfile
            
             string comname=connection.companynameglobal;
             string GetData = Get_HTML(connection.urllinkglobal + "ledgercreation.php?filllistview="+HttpUtility.UrlEncode(comname));
-            getproductlist = GetData.Trim().Split('@');
+            records = GetData.Trim().Split('@');
             // Records are '@'-terminated, so the piece after the last '@' is skipped. An empty
             // reply splits into one empty piece, and the loop then adds no rows.
-            for (int i = 0; i <= getproductlist.Length - 2; i++)
+            for (int i = 0; i <= records.Length - 2; i++)
             {
                 // Each record needs at least eight '~' fields or the indexing below throws. Field
                 // order must match the grid columns.
-                getproductsplitedlist = getproductlist[i].Trim().Split('~');
-                dataGridView1.Rows.Add(getproductsplitedlist[0], getproductsplitedlist[1], getproductsplitedlist[2],getproductsplitedlist[3],getproductsplitedlist[4],getproductsplitedlist[5],getproductsplitedlist[6],getproductsplitedlist[7]);
+                fields = records[i].Trim().Split('~');
+                dataGridView1.Rows.Add(fields[0], fields[1], fields[2],fields[3],fields[4],fields[5],fields[6],fields[7]);
                 // The serial of the last row listed, plus one, becomes the next serial, for
                 // example last row "14" gives "15". With no rows, the previous text stays.
-                txtsno.Text = (Convert.ToInt32(getproductsplitedlist[0]) + 1).ToString();
+                txtsno.Text = (Convert.ToInt32(fields[0]) + 1).ToString();
             }
             txtparticulars.Text = "";
             txtnarration.Text = "";
@@ -158,11 +153,10 @@ namespace ManagementSystem.accountsfile
             string Content = "";
             try
             {
-                WebRequest objRequest = WebRequest.Create((string)Url);
+                WebRequest objRequest = WebRequest.Create(Url);
                 objResponse = objRequest.GetResponse();
                 Stream objStream = objResponse.GetResponseStream();
                 StreamReader objStreamReader = new StreamReader(objStream);
-                StreamReader objReader = new StreamReader(objStream);
 
                 Content = objStreamReader.ReadToEnd();
 

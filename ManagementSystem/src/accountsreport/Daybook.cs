@@ -13,19 +13,14 @@ namespace ManagementSystem.accountsreport
     {
         private connection obj = new connection();
         private DataTable workTable = new DataTable();
-        private decimal creditvalue = 0;
-        private decimal debitvalue = 0;
         private decimal subtotal = 0;
         private decimal closingbalane = 0;
         string companyname = connection.companyname_global;
-        private int maxnumber;
-        private DataTable dr212;
+        private DataTable entries;
         private DataRow workRow;
         private decimal credit;
         private decimal debit;
         private decimal finalvalue;
-        private DataTable ds;
-        private DataTable inner;
         public Daybook()
         {
             InitializeComponent();
@@ -74,10 +69,9 @@ namespace ManagementSystem.accountsreport
 
 
 
-                DataTable dte = new DataTable();
                 // sum() always returns one row. When nothing matches, the value is DBNull, which
                 // turns into "" and fails Convert.ToDecimal; the catch then leaves debit at 0.
-                dte = ExecuteQuery("select sum(amount) from balncereport where creditdebit='Debit' and date between '2012/01/01' and @todate and  companyname like @companyname",
+                DataTable dte = ExecuteQuery("select sum(amount) from balncereport where creditdebit='Debit' and date between '2012/01/01' and @todate and  companyname like @companyname",
                     new MySqlParameter("@todate", f1.ToString("yyyy/MM/dd")),
                     new MySqlParameter("@companyname", companyname));
                 for (int i = 0; i <= dte.Rows.Count - 1; i++)
@@ -94,9 +88,7 @@ namespace ManagementSystem.accountsreport
 
             try
             {
-                DataTable dte = new DataTable();
-
-                dte = ExecuteQuery("select sum(amount) from balncereport where creditdebit='Credit' and date between '2012/01/01'and @todate and  companyname like @companyname",
+                DataTable dte = ExecuteQuery("select sum(amount) from balncereport where creditdebit='Credit' and date between '2012/01/01'and @todate and  companyname like @companyname",
                     new MySqlParameter("@todate", f1.ToString("yyyy/MM/dd")),
                     new MySqlParameter("@companyname", companyname));
                 for (int i = 0; i <= dte.Rows.Count - 1; i++)
@@ -134,21 +126,20 @@ namespace ManagementSystem.accountsreport
 
 
 
-                dr212 = new DataTable();
                 // Day groups break whenever a row's date differs from the previous row. Rows group
                 // by day only as far as id order follows date order.
-                dr212 = ExecuteQuery("select name,particular,amount,creditdebit,date,id,accountfrom,vochertype,recno from balncereport where date between @fromdate and @todate and companyname like @companyname order by id",
+                entries = ExecuteQuery("select name,particular,amount,creditdebit,date,id,accountfrom,vochertype,recno from balncereport where date between @fromdate and @todate and companyname like @companyname order by id",
                     new MySqlParameter("@fromdate", txtfrom.Value.ToString("yyyy/MM/dd")),
                     new MySqlParameter("@todate", txtto.Value.ToString("yyyy/MM/dd")),
                     new MySqlParameter("@companyname", companyname));
 
                 // Query columns by index: 0 name, 1 particular, 2 amount, 3 creditdebit, 4 date, 5
                 // id, 6 accountfrom, 7 vochertype, 8 recno.
-                for (int i = 0; i <= dr212.Rows.Count - 1; i++)
+                for (int i = 0; i <= entries.Rows.Count - 1; i++)
                 {
-                    if (lbldate.Text != Convert.ToDateTime(dr212.Rows[i][4].ToString()).ToString("dd/MMM/yyyy"))
+                    if (lbldate.Text != Convert.ToDateTime(entries.Rows[i][4].ToString()).ToString("dd/MMM/yyyy"))
                     {
-                        lbldate.Text = Convert.ToDateTime(dr212.Rows[i][4].ToString()).ToString("dd/MMM/yyyy");
+                        lbldate.Text = Convert.ToDateTime(entries.Rows[i][4].ToString()).ToString("dd/MMM/yyyy");
                         if (i != 0)
                         {
                             // The short day close row carries only its label. The day's totals are
@@ -167,27 +158,27 @@ namespace ManagementSystem.accountsreport
                     }
 
                     // Any value other than exactly "Credit" is listed and summed as a debit.
-                    if (dr212.Rows[i][3].ToString() == "Credit")
+                    if (entries.Rows[i][3].ToString() == "Credit")
                     {
                         workRow = workTable.NewRow();
-                        workRow[0] = dr212.Rows[i][5].ToString() + ", " + dr212.Rows[i][8].ToString();
-                        workRow[1] = dr212.Rows[i][0].ToString() + "  ,   " + dr212.Rows[i][6].ToString();
-                        workRow[2] = Convert.ToDateTime(dr212.Rows[i][4].ToString()).ToString("dd/MMM/yyyy");
-                        workRow[3] = dr212.Rows[i][1].ToString() + "  ,   " + dr212.Rows[i][7].ToString();
-                        workRow[5] = dr212.Rows[i][2].ToString();
-                        credit = credit + Convert.ToDecimal(dr212.Rows[i][2].ToString());
+                        workRow[0] = entries.Rows[i][5].ToString() + ", " + entries.Rows[i][8].ToString();
+                        workRow[1] = entries.Rows[i][0].ToString() + "  ,   " + entries.Rows[i][6].ToString();
+                        workRow[2] = Convert.ToDateTime(entries.Rows[i][4].ToString()).ToString("dd/MMM/yyyy");
+                        workRow[3] = entries.Rows[i][1].ToString() + "  ,   " + entries.Rows[i][7].ToString();
+                        workRow[5] = entries.Rows[i][2].ToString();
+                        credit = credit + Convert.ToDecimal(entries.Rows[i][2].ToString());
                         workTable.Rows.Add(workRow);
 
                     }
                     else
                     {
                         workRow = workTable.NewRow();
-                        workRow[0] = dr212.Rows[i][5].ToString() + ", " + dr212.Rows[i][8].ToString();
-                        workRow[1] = dr212.Rows[i][0].ToString() + ",  " + dr212.Rows[i][6].ToString();
-                        workRow[2] = Convert.ToDateTime(dr212.Rows[i][4].ToString()).ToString("dd/MMM/yyyy");
-                        workRow[3] = dr212.Rows[i][1].ToString() + ",  " + dr212.Rows[i][7].ToString();
-                        workRow[4] = dr212.Rows[i][2].ToString();
-                        debit = debit + Convert.ToDecimal(dr212.Rows[i][2].ToString());
+                        workRow[0] = entries.Rows[i][5].ToString() + ", " + entries.Rows[i][8].ToString();
+                        workRow[1] = entries.Rows[i][0].ToString() + ",  " + entries.Rows[i][6].ToString();
+                        workRow[2] = Convert.ToDateTime(entries.Rows[i][4].ToString()).ToString("dd/MMM/yyyy");
+                        workRow[3] = entries.Rows[i][1].ToString() + ",  " + entries.Rows[i][7].ToString();
+                        workRow[4] = entries.Rows[i][2].ToString();
+                        debit = debit + Convert.ToDecimal(entries.Rows[i][2].ToString());
                         workTable.Rows.Add(workRow);
                     }
 
@@ -244,8 +235,8 @@ namespace ManagementSystem.accountsreport
                 link = connection.companynameglobal + "~" + f1.ToString("yyyy/MM/dd");
                 output = Get_HTML(connection.urllinkglobal + "daybook.php?openbalance=" + HttpUtility.UrlEncode(link));
                 output = output.Trim();
-                string[] st212 = output.Split('@');
-                debit = debit + Convert.ToDecimal(st212[0]);
+                string[] records = output.Split('@');
+                debit = debit + Convert.ToDecimal(records[0]);
             }
             catch (Exception dd)
             {
@@ -256,8 +247,8 @@ namespace ManagementSystem.accountsreport
                 link = connection.companynameglobal + "~" + f1.ToString("yyyy/MM/dd");
                 output = Get_HTML(connection.urllinkglobal + "daybook.php?openbalance2=" + HttpUtility.UrlEncode(link));
                 output = output.Trim();
-                string[] st212 = output.Split('@');
-                credit = credit + Convert.ToDecimal(st212[0]);
+                string[] records = output.Split('@');
+                credit = credit + Convert.ToDecimal(records[0]);
             }
             catch (Exception dd)
             {
@@ -301,15 +292,15 @@ namespace ManagementSystem.accountsreport
                 link = txtfrom.Value.ToString("yyyy/MM/dd") + "~" + txtto.Value.ToString("yyyy/MM/dd") + "~" + connection.companynameglobal;
                 output = Get_HTML(connection.urllinkglobal + "daybook.php?daybook=" + HttpUtility.UrlEncode(link));
                 output = output.Trim();
-                string[] st212 = output.Split('@');
+                string[] records = output.Split('@');
                 // The last split element is skipped, since a reply ending in '@' leaves it empty.
                 // For example, "r1@r2@" splits into three parts but holds two records.
-                for (int i = 0; i <= st212.Length - 2; i++)
+                for (int i = 0; i <= records.Length - 2; i++)
                 {
-                    string[] st123 = st212[i].Split('~');
-                    if (lbldate.Text != Convert.ToDateTime(st123[4].ToString()).ToString("dd/MMM/yyyy"))
+                    string[] fields = records[i].Split('~');
+                    if (lbldate.Text != Convert.ToDateTime(fields[4]).ToString("dd/MMM/yyyy"))
                     {
-                        lbldate.Text = Convert.ToDateTime(st123[4].ToString()).ToString("dd/MMM/yyyy");
+                        lbldate.Text = Convert.ToDateTime(fields[4]).ToString("dd/MMM/yyyy");
                         if (i != 0)
                         {
                             workRow = workTable.NewRow();
@@ -343,27 +334,27 @@ namespace ManagementSystem.accountsreport
                         }
                     }
 
-                    if (st123[3].ToString() == "Credit")
+                    if (fields[3] == "Credit")
                     {
                         workRow = workTable.NewRow();
-                        workRow[0] = st123[5].ToString() + ", " + st123[8].ToString();
-                        workRow[1] = st123[0].ToString() + "  ,   " + st123[6].ToString();
-                        workRow[2] = Convert.ToDateTime(st123[4].ToString()).ToString("dd/MMM/yyyy");
-                        workRow[3] = st123[1].ToString() + "  ,   " + st123[7].ToString();
-                        workRow[5] = st123[2].ToString();
-                        credit = credit + Convert.ToDecimal(st123[2].ToString());
+                        workRow[0] = fields[5] + ", " + fields[8];
+                        workRow[1] = fields[0] + "  ,   " + fields[6];
+                        workRow[2] = Convert.ToDateTime(fields[4]).ToString("dd/MMM/yyyy");
+                        workRow[3] = fields[1] + "  ,   " + fields[7];
+                        workRow[5] = fields[2];
+                        credit = credit + Convert.ToDecimal(fields[2]);
                         workTable.Rows.Add(workRow);
 
                     }
                     else
                     {
                         workRow = workTable.NewRow();
-                        workRow[0] = st123[5].ToString() + ", " + st123[8].ToString();
-                        workRow[1] = st123[0].ToString() + ",  " + st123[6].ToString();
-                        workRow[2] = Convert.ToDateTime(st123[4].ToString()).ToString("dd/MMM/yyyy");
-                        workRow[3] = st123[1].ToString() + ",  " + st123[7].ToString();
-                        workRow[4] = st123[2].ToString();
-                        debit = debit + Convert.ToDecimal(st123[2].ToString());
+                        workRow[0] = fields[5] + ", " + fields[8];
+                        workRow[1] = fields[0] + ",  " + fields[6];
+                        workRow[2] = Convert.ToDateTime(fields[4]).ToString("dd/MMM/yyyy");
+                        workRow[3] = fields[1] + ",  " + fields[7];
+                        workRow[4] = fields[2];
+                        debit = debit + Convert.ToDecimal(fields[2]);
                         workTable.Rows.Add(workRow);
                     }
 

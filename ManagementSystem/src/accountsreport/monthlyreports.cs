@@ -8,21 +8,16 @@ namespace ManagementSystem.accountsreport
 {
     public partial class monthlyreports : Form
     {
-        int maxnumber;
         string companyname = connection.companyname_global;
-        string branch = "";
         connection obj = new connection();
-        decimal creditvalue = 0;
-        decimal debitvalue = 0;
         string date1 = "01/01/2016";
         string date2 = "01/01/2019";
 
-        DataTable dr212 = new DataTable();
+        DataTable sums = new DataTable();
         DataRow workRow;
         DataTable workTable = new DataTable();
         DataTable two;
         DataTable one;
-        decimal three = 0;
 
         public monthlyreports()
         {
@@ -68,37 +63,36 @@ namespace ManagementSystem.accountsreport
                             // the 12 rows run from Jan to Dec 2016. AddMonths works from the
                             // previous result, so a clamped day stays clamped: 31/01/2016 becomes
                             // 29/02/2016, and every later row uses the 29th.
-                            dr212 = new DataTable();
                             // Esc only escapes quotes for the SQL literal. A % or _ in the ledger
                             // name still acts as a LIKE wildcard, and the trailing % also matches
                             // any name that starts with this one.
-                            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select sum(amount),creditdebit from balncereport where MONTH(date) = '" + startdate.Month + "'and YEAR(date) = '" + startdate.Year + "' and (name like '" + Esc(Class1.ledgernameaccount) + "%'  or accountfrom like '" + Esc(Class1.ledgernameaccount) + "%') and  companyname like'" + Esc(companyname) + "' group by creditdebit");
+                            sums = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select sum(amount),creditdebit from balncereport where MONTH(date) = '" + startdate.Month + "'and YEAR(date) = '" + startdate.Year + "' and (name like '" + Esc(Class1.ledgernameaccount) + "%'  or accountfrom like '" + Esc(Class1.ledgernameaccount) + "%') and  companyname like'" + Esc(companyname) + "' group by creditdebit");
 
-                            if (dr212.Rows.Count > 0)
+                            if (sums.Rows.Count > 0)
                             {
 
-                                for (int i = 0; i <= dr212.Rows.Count - 1; i++)
+                                for (int i = 0; i <= sums.Rows.Count - 1; i++)
                                 {
                                     // Credit and debit each get a separate row with the same date,
                                     // so a month with both shows twice. The cell not set on each
                                     // row stays DBNull.
-                                    if (dr212.Rows[i][1].ToString() == "Credit")
+                                    if (sums.Rows[i][1].ToString() == "Credit")
                                     {
                                         {
                                             workRow = workTable.NewRow();
-                                            workRow[0] = Convert.ToDateTime(startdate).ToString("dd/MMM/yyyy");
-                                            workRow[1] = dr212.Rows[i][0].ToString();
+                                            workRow[0] = startdate.ToString("dd/MMM/yyyy");
+                                            workRow[1] = sums.Rows[i][0].ToString();
 
 
                                             workTable.Rows.Add(workRow);
                                         }
                                     }
-                                    else if (dr212.Rows[i][1].ToString() == "Debit")
+                                    else if (sums.Rows[i][1].ToString() == "Debit")
                                     {
                                         {
                                             workRow = workTable.NewRow();
-                                            workRow[0] = Convert.ToDateTime(startdate).ToString("dd/MMM/yyyy");
-                                            workRow[2] = dr212.Rows[i][0].ToString();
+                                            workRow[0] = startdate.ToString("dd/MMM/yyyy");
+                                            workRow[2] = sums.Rows[i][0].ToString();
 
 
                                             workTable.Rows.Add(workRow);
@@ -114,7 +108,7 @@ namespace ManagementSystem.accountsreport
                             {
                                 {
                                     workRow = workTable.NewRow();
-                                    workRow[0] = Convert.ToDateTime(startdate).ToString("dd/MMM/yyyy");
+                                    workRow[0] = startdate.ToString("dd/MMM/yyyy");
                                     workTable.Rows.Add(workRow);
                                 }
                             }
@@ -128,50 +122,46 @@ namespace ManagementSystem.accountsreport
                     }
                     #endregion
                 }
-                else if (Class1.ACCOUNTNAME == "CASH A/C" || Class1.ACCOUNTNAME == "CASH A/c" || Class1.ACCOUNTNAME.ToString().Contains("BANK") || Class1.ACCOUNTNAME.ToString() == "DOCUMENT CHARGES A/C" || Class1.ACCOUNTNAME.ToString() == "LEGAL FEES A/C")
+                else if (Class1.ACCOUNTNAME == "CASH A/C" || Class1.ACCOUNTNAME == "CASH A/c" || Class1.ACCOUNTNAME.Contains("BANK") || Class1.ACCOUNTNAME == "DOCUMENT CHARGES A/C" || Class1.ACCOUNTNAME == "LEGAL FEES A/C")
                 {
                     #region
                     try
                     {
                         for (int i = 0; i < months; i++, startdate = startdate.AddMonths(1))
                         {
-                            one = new DataTable();
-                            two = new DataTable();
                             // Here the LIKE has no trailing %, so it only matches the exact
                             // account name, apart from any wildcard characters in the name itself.
                             one = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select sum(amount),creditdebit from balncereport where MONTH(date) = '" + startdate.Month + "'and YEAR(date) = '" + startdate.Year + "' and accountfrom like '" + Esc(Class1.ACCOUNTNAME) + "'  and  companyname like'" + Esc(companyname) + "'group by creditdebit");
                             two = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select sum(amount),creditdebit from balncereport where MONTH(date) = '" + startdate.Month + "'and YEAR(date) = '" + startdate.Year + "' and name like '" + Esc(Class1.ACCOUNTNAME) + "'  and  companyname like'" + Esc(companyname) + "'group by creditdebit");
 
-                            dr212 = new DataTable();
-
                             // Merge without a primary key appends rows. If both the accountfrom
                             // query and the name query return "Credit" for the same month, the
                             // result has two Credit rows and the grid shows two rows for that
                             // month.
-                            dr212 = one.Copy();
-                            dr212.Merge(two, true);
+                            sums = one.Copy();
+                            sums.Merge(two, true);
 
-                            if (dr212.Rows.Count > 0)
+                            if (sums.Rows.Count > 0)
                             {
 
-                                for (int j = 0; j <= dr212.Rows.Count - 1; j++)
+                                for (int j = 0; j <= sums.Rows.Count - 1; j++)
                                 {
-                                    if (dr212.Rows[j][1].ToString() == "Credit")
+                                    if (sums.Rows[j][1].ToString() == "Credit")
                                     {
                                         {
                                             workRow = workTable.NewRow();
-                                            workRow[0] = Convert.ToDateTime(startdate).ToString("dd/MMM/yyyy");
-                                            workRow[1] = dr212.Rows[j][0].ToString();
+                                            workRow[0] = startdate.ToString("dd/MMM/yyyy");
+                                            workRow[1] = sums.Rows[j][0].ToString();
 
                                             workTable.Rows.Add(workRow);
                                         }
                                     }
-                                    else if (dr212.Rows[j][1].ToString() == "Debit")
+                                    else if (sums.Rows[j][1].ToString() == "Debit")
                                     {
                                         {
                                             workRow = workTable.NewRow();
-                                            workRow[0] = Convert.ToDateTime(startdate).ToString("dd/MMM/yyyy");
-                                            workRow[2] = dr212.Rows[j][0].ToString();
+                                            workRow[0] = startdate.ToString("dd/MMM/yyyy");
+                                            workRow[2] = sums.Rows[j][0].ToString();
 
                                             workTable.Rows.Add(workRow);
                                         }
@@ -183,7 +173,7 @@ namespace ManagementSystem.accountsreport
                             {
                                 {
                                     workRow = workTable.NewRow();
-                                    workRow[0] = Convert.ToDateTime(startdate).ToString("dd/MMM/yyyy");
+                                    workRow[0] = startdate.ToString("dd/MMM/yyyy");
                                     workTable.Rows.Add(workRow);
                                 }
                             }
@@ -205,39 +195,35 @@ namespace ManagementSystem.accountsreport
                     {
                         for (int i = 0; i < months; i++, startdate = startdate.AddMonths(1))
                         {
-                            one = new DataTable();
-                            two = new DataTable();
                             // Same per-month query pair as the cash and bank branch, with
                             // exact-name matching on both columns.
                             one = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select sum(amount),creditdebit from balncereport where MONTH(date) = '" + startdate.Month + "'and YEAR(date) = '" + startdate.Year + "' and accountfrom like '" + Esc(Class1.ACCOUNTNAME) + "' and  companyname like'" + Esc(companyname) + "' group by creditdebit");
                             two = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select sum(amount),creditdebit from balncereport where MONTH(date) = '" + startdate.Month + "'and YEAR(date) = '" + startdate.Year + "' and name like '" + Esc(Class1.ACCOUNTNAME) + "'  and companyname like'" + Esc(companyname) + "' group by creditdebit");
 
-                            dr212 = new DataTable();
+                            sums = one.Copy();
+                            sums.Merge(two, true);
 
-                            dr212 = one.Copy();
-                            dr212.Merge(two, true);
-
-                            if (dr212.Rows.Count > 0)
+                            if (sums.Rows.Count > 0)
                             {
 
-                                for (int j = 0; j <= dr212.Rows.Count - 1; j++)
+                                for (int j = 0; j <= sums.Rows.Count - 1; j++)
                                 {
-                                    if (dr212.Rows[j][1].ToString() == "Credit")
+                                    if (sums.Rows[j][1].ToString() == "Credit")
                                     {
                                         {
                                             workRow = workTable.NewRow();
-                                            workRow[0] = Convert.ToDateTime(startdate).ToString("dd/MMM/yyyy");
-                                            workRow[1] = dr212.Rows[j][0].ToString();
+                                            workRow[0] = startdate.ToString("dd/MMM/yyyy");
+                                            workRow[1] = sums.Rows[j][0].ToString();
 
                                             workTable.Rows.Add(workRow);
                                         }
                                     }
-                                    else if (dr212.Rows[j][1].ToString() == "Debit")
+                                    else if (sums.Rows[j][1].ToString() == "Debit")
                                     {
                                         {
                                             workRow = workTable.NewRow();
-                                            workRow[0] = Convert.ToDateTime(startdate).ToString("dd/MMM/yyyy");
-                                            workRow[2] = dr212.Rows[j][0].ToString();
+                                            workRow[0] = startdate.ToString("dd/MMM/yyyy");
+                                            workRow[2] = sums.Rows[j][0].ToString();
 
                                             workTable.Rows.Add(workRow);
                                         }
@@ -249,7 +235,7 @@ namespace ManagementSystem.accountsreport
                             {
                                 {
                                     workRow = workTable.NewRow();
-                                    workRow[0] = Convert.ToDateTime(startdate).ToString("dd/MMM/yyyy");
+                                    workRow[0] = startdate.ToString("dd/MMM/yyyy");
                                     workTable.Rows.Add(workRow);
                                 }
                             }
@@ -272,7 +258,6 @@ namespace ManagementSystem.accountsreport
                 GridView1.Columns[2].Width = 200;
 
                 String[] series = { "CREDIT", "DEBIT" };
-                int[] Yvalues = { 1, 2 };
 
                 chart1.Palette = ChartColorPalette.SeaGreen;
                 chart1.Titles.Add("Monthly Graph");
@@ -292,7 +277,7 @@ namespace ManagementSystem.accountsreport
                     }
                     catch (Exception ex)
                     {
-                        firstSeries.Points.Add(new double[] { Convert.ToDouble(0) });
+                        firstSeries.Points.Add(new double[] { 0 });
                     }
 
                     try
@@ -306,7 +291,7 @@ namespace ManagementSystem.accountsreport
 
                     catch (Exception ex)
                     {
-                        secondSeries.Points.Add(new double[] { Convert.ToDouble(0) });
+                        secondSeries.Points.Add(new double[] { 0 });
                     }
 
 

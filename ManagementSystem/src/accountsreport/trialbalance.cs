@@ -10,26 +10,12 @@ namespace ManagementSystem.accountsreport
 {
     public partial class trialbalance : UserControl
     {
-        /// <summary>
-        /// The fields from here to p are kept for the rest of the class, but only p and the four
-        /// running totals are changed by the load handler.
-        /// </summary>
-        DataTable worktable = new DataTable();
         connection obj = new connection();
         DataTable workTable = new DataTable();
         decimal creditlocalvalue = 0;
         decimal debitlocalvalue = 0;
         decimal creditmainvalue = 0;
         decimal debitmainvalue = 0;
-        int i1 = 0;
-        int i2 = 0;
-        int i3 = 0;
-        int i4 = 0;
-        int i5 = 0;
-        int i6 = 0;
-        int i7 = 0;
-        int i8 = 0;
-        int p = 0;
         DataTable trialbalancereport = new DataTable();
         
         /// <summary>
@@ -69,31 +55,29 @@ namespace ManagementSystem.accountsreport
             workRow = workTable.NewRow();
             workRow[0] = "";
             workTable.Rows.Add(workRow);
-            DataTable dr212 = new DataTable();
             // The primaryacc literal in each query must match the stored value exactly. The
             // heading text shown in the grid is separate from it and may be spelled differently.
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='CAPITAL ACCOUNT'  and companyname like'" + companyname + "'order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            DataTable ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='CAPITAL ACCOUNT'  and companyname like'" + companyname + "'order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
+                workRow[0] = ledgers.Rows[w][0].ToString();
                 // Both branches write the absolute amount to the same column. Which column a
                 // ledger lands in is set by its account head, not by the sign of TOTAL. Example: a
                 // TOTAL of -500 under capital shows as 500 in CREDIT.
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 workTable.Rows.Add(workRow);
-                p += 1;
                 // The local total is the signed sum for this head only and is reset after the
                 // block. The main total keeps adding across all heads and is never reset.
-                creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                creditlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                creditmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
             }
             // Rounds each side before subtracting and adds a side suffix. Example: credit 1234.6
             // and debit 0 give "1235 Cr". A result of zero or less shows its absolute value with "
@@ -119,7 +103,6 @@ namespace ManagementSystem.accountsreport
             // head's amounts.
             creditlocalvalue = 0;
             debitlocalvalue = 0;
-            dr212 = new DataTable();
             workTable = new DataTable();
             workTable.Columns.Add("PARTICULAR   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("DEBIT   ", System.Type.GetType("System.String"));
@@ -133,26 +116,25 @@ namespace ManagementSystem.accountsreport
             workRow = workTable.NewRow();
             workRow[0] = "";
             workTable.Rows.Add(workRow);
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='CURRENT ASSETS'  and  companyname like'" + companyname + "'order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='CURRENT ASSETS'  and  companyname like'" + companyname + "'order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
-                workRow[0] = dr212.Rows[w][0].ToString();
+                workRow[0] = ledgers.Rows[w][0].ToString();
                 // Current assets go to the DEBIT column but are added to the credit totals. This
                 // affects Label2 and creditmainvalue, not the grid.
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 // Sums the signed TOTAL values of current assets into the credit totals, as
                 // described above.
-                creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                creditlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                creditmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
                 workTable.Rows.Add(workRow);
             }
             Label2.Text = (Math.Round(creditlocalvalue) - Math.Round(debitlocalvalue)).ToString();
@@ -172,7 +154,6 @@ namespace ManagementSystem.accountsreport
 
 
 
-            dr212 = new DataTable();
             workTable = new DataTable();
             workTable.Columns.Add("PARTICULAR   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("DEBIT   ", System.Type.GetType("System.String"));
@@ -189,22 +170,22 @@ namespace ManagementSystem.accountsreport
 
             // Unlike the first two blocks, this query has a space before "order by". Both
             // spellings run the same way.
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='DIRECT EXPENSE' and companyname like'" + companyname + "' order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='DIRECT EXPENSE' and companyname like'" + companyname + "' order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                workRow[0] = ledgers.Rows[w][0].ToString();
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 // Direct expense is the only head that adds to the debit totals.
-                debitlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                debitmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                debitlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                debitmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
                 workTable.Rows.Add(workRow);
             }
             // Label3 shows only the debit sum. Both branches append " Dr", so a negative total
@@ -227,9 +208,6 @@ namespace ManagementSystem.accountsreport
 
 
 
-            dr212 = new DataTable();
-            // aa is created here and again later but never filled.
-            DataTable aa = new DataTable();
             workTable = new DataTable();
             workTable.Columns.Add("PARTICULAR   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("DEBIT   ", System.Type.GetType("System.String"));
@@ -243,21 +221,21 @@ namespace ManagementSystem.accountsreport
             workRow = workTable.NewRow();
             workRow[0] = "";
             workTable.Rows.Add(workRow);
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='DIRECT INCOME' and companyname like'" + companyname + "'  order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='DIRECT INCOME' and companyname like'" + companyname + "'  order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                workRow[0] = ledgers.Rows[w][0].ToString();
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
-                creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                creditlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                creditmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
                 workTable.Rows.Add(workRow);
             }
 
@@ -274,7 +252,6 @@ namespace ManagementSystem.accountsreport
             creditlocalvalue = 0;
             debitlocalvalue = 0;
             trialbalancereport.Merge(workTable, true);
-            dr212 = new DataTable();
             workTable = new DataTable();
             workTable.Columns.Add("PARTICULAR   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("DEBIT   ", System.Type.GetType("System.String"));
@@ -288,22 +265,22 @@ namespace ManagementSystem.accountsreport
             workRow = workTable.NewRow();
             workRow[0] = "";
             workTable.Rows.Add(workRow);
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='FIXED ASSETS'  and companyname like'" + companyname + "'order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='FIXED ASSETS'  and companyname like'" + companyname + "'order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                workRow[0] = ledgers.Rows[w][0].ToString();
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 // Fixed assets are shown under DEBIT but added to the credit totals.
-                creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                creditlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                creditmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
                 workTable.Rows.Add(workRow);
             }
 
@@ -321,9 +298,7 @@ namespace ManagementSystem.accountsreport
             creditlocalvalue = 0;
             debitlocalvalue = 0;
             trialbalancereport.Merge(workTable, true);
-            dr212 = new DataTable();
             workTable = new DataTable();
-            aa = new DataTable();
             workTable.Columns.Add("PARTICULAR   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("DEBIT   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("CREDIT   ", System.Type.GetType("System.String"));
@@ -338,22 +313,22 @@ namespace ManagementSystem.accountsreport
             workRow = workTable.NewRow();
             workRow[0] = "";
             workTable.Rows.Add(workRow);
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='CURRENT LIABLITIES' and companyname like'" + companyname + "'  order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='CURRENT LIABLITIES' and companyname like'" + companyname + "'  order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
+                workRow[0] = ledgers.Rows[w][0].ToString();
 
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
-                creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                creditlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                creditmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
                 workTable.Rows.Add(workRow);
             }
             // No label is set for current liabilities; its local total is only reset here.
@@ -361,7 +336,6 @@ namespace ManagementSystem.accountsreport
             debitlocalvalue = 0;
             trialbalancereport.Merge(workTable, true);
             workTable = new DataTable();
-            dr212 = new DataTable();
             workTable.Columns.Add("PARTICULAR   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("DEBIT   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("CREDIT   ", System.Type.GetType("System.String"));
@@ -374,23 +348,22 @@ namespace ManagementSystem.accountsreport
             workRow = workTable.NewRow();
             workRow[0] = "";
             workTable.Rows.Add(workRow);
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='PURCHASE ACCOUNT'  and companyname like'" + companyname + "'order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='PURCHASE ACCOUNT'  and companyname like'" + companyname + "'order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
-                workRow[0] = dr212.Rows[w][0].ToString();
+                workRow[0] = ledgers.Rows[w][0].ToString();
 
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
-                creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                creditlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                creditmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
                 workTable.Rows.Add(workRow);
             }
             // Purchase, sales, sundry creditors and sundry debtors all write to Label2. Only the
@@ -410,7 +383,6 @@ namespace ManagementSystem.accountsreport
             debitlocalvalue = 0;
             trialbalancereport.Merge(workTable, true);
             workTable = new DataTable();
-            dr212 = new DataTable();
             workTable.Columns.Add("PARTICULAR   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("DEBIT   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("CREDIT   ", System.Type.GetType("System.String"));
@@ -423,23 +395,22 @@ namespace ManagementSystem.accountsreport
             workRow = workTable.NewRow();
             workRow[0] = "";
             workTable.Rows.Add(workRow);
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='SALES ACCOUNT' and companyname like'" + companyname + "' order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='SALES ACCOUNT' and companyname like'" + companyname + "' order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
-                workRow[0] = dr212.Rows[w][0].ToString();
+                workRow[0] = ledgers.Rows[w][0].ToString();
 
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
-                creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                creditlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                creditmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
                 workTable.Rows.Add(workRow);
             }
             Label2.Text = (Math.Round(creditlocalvalue) - Math.Round(debitlocalvalue)).ToString();
@@ -456,7 +427,6 @@ namespace ManagementSystem.accountsreport
             debitlocalvalue = 0;
             trialbalancereport.Merge(workTable, true);
             workTable = new DataTable();
-            dr212 = new DataTable();
             workTable.Columns.Add("PARTICULAR   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("DEBIT   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("CREDIT   ", System.Type.GetType("System.String"));
@@ -469,23 +439,22 @@ namespace ManagementSystem.accountsreport
             workRow = workTable.NewRow();
             workRow[0] = "";
             workTable.Rows.Add(workRow);
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='SUNDRY CREDITORS' and companyname like'" + companyname + "' order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='SUNDRY CREDITORS' and companyname like'" + companyname + "' order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
-                workRow[0] = dr212.Rows[w][0].ToString();
+                workRow[0] = ledgers.Rows[w][0].ToString();
 
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[2] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[2] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
-                creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                creditlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                creditmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
                 workTable.Rows.Add(workRow);
             }
             Label2.Text = (Math.Round(creditlocalvalue) - Math.Round(debitlocalvalue)).ToString();
@@ -502,7 +471,6 @@ namespace ManagementSystem.accountsreport
             debitlocalvalue = 0;
             trialbalancereport.Merge(workTable, true);
             workTable = new DataTable();
-            dr212 = new DataTable();
             workTable.Columns.Add("PARTICULAR   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("DEBIT   ", System.Type.GetType("System.String"));
             workTable.Columns.Add("CREDIT   ", System.Type.GetType("System.String"));
@@ -515,23 +483,22 @@ namespace ManagementSystem.accountsreport
             workRow = workTable.NewRow();
             workRow[0] = "";
             workTable.Rows.Add(workRow);
-            dr212 = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='SUNDRY DEBTORS' and companyname like'" + companyname + "'order by primaryacc");
-            for (int w = 0; w <= dr212.Rows.Count - 1; w++)
+            ledgers = SqlHelper.ExecuteReader(obj.conn, CommandType.Text, "select PARTICULAR,TOTAL from tblparticular where primaryacc='SUNDRY DEBTORS' and companyname like'" + companyname + "'order by primaryacc");
+            for (int w = 0; w <= ledgers.Rows.Count - 1; w++)
             {
                 workRow = workTable.NewRow();
-                workRow[0] = dr212.Rows[w][0].ToString();
-                workRow[0] = dr212.Rows[w][0].ToString();
+                workRow[0] = ledgers.Rows[w][0].ToString();
 
-                if (Convert.ToDecimal(dr212.Rows[w][1].ToString()) > 0)
+                if (Convert.ToDecimal(ledgers.Rows[w][1].ToString()) > 0)
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
                 else
                 {
-                    workRow[1] = Math.Abs(Convert.ToDecimal(dr212.Rows[w][1].ToString()));
+                    workRow[1] = Math.Abs(Convert.ToDecimal(ledgers.Rows[w][1].ToString()));
                 }
-                creditlocalvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
-                creditmainvalue += Convert.ToDecimal(dr212.Rows[w][1].ToString());
+                creditlocalvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
+                creditmainvalue += Convert.ToDecimal(ledgers.Rows[w][1].ToString());
                 workTable.Rows.Add(workRow);
             }
             Label2.Text = (Math.Round(creditlocalvalue) - Math.Round(debitlocalvalue)).ToString();
@@ -573,9 +540,6 @@ namespace ManagementSystem.accountsreport
             // Styling must run after binding, because it reads the rows the grid has just created.
             GETCOLOR();
         }
-        int maxnumber = 0;
-        DataTable dr212;
-        DataTable innertable;
         DataRow workRow;
         /// <summary>
         /// Highlights the group heading rows: each becomes 50 pixels tall with a LightSteelBlue
@@ -647,7 +611,6 @@ namespace ManagementSystem.accountsreport
                 }
             }
         }
-        decimal balancevalure;
         decimal debit = 0;
         decimal credit = 0;
 
@@ -662,8 +625,8 @@ namespace ManagementSystem.accountsreport
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            frmtrialbalanceprint assetNew = new frmtrialbalanceprint(trialbalancereport);
-            assetNew.ShowDialog();
+            frmtrialbalanceprint frm = new frmtrialbalanceprint(trialbalancereport);
+            frm.ShowDialog();
         }
 
         /// <summary>
