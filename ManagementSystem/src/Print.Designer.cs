@@ -7,7 +7,6 @@ using MySql.Data.MySqlClient;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
 using Telerik.WinControls;
-using Telerik.WinControls;
 using Telerik.WinControls.UI;
 namespace ManagementSystem
 {

@@ -57,7 +57,6 @@ namespace ManagementSystem
                 resp = req.GetResponse();
                 System.IO.Stream stream = resp.GetResponseStream();
                 System.IO.StreamReader sr = new System.IO.StreamReader(stream);
-                System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 
                 urlcontent = sr.ReadToEnd();
                 sr.Dispose();
@@ -93,10 +92,10 @@ namespace ManagementSystem
                 // companyname "" and address unchanged.
                 string svbb1 = postvalue.Trim();
                 var svbb = svbb1.Split('@');
-                var arraycount = svbb[0];
-                var _arraycount = arraycount.Split('~');
-                companyname = _arraycount[0].ToString();
-                address = _arraycount[1].ToString();
+                var record = svbb[0];
+                var fields = record.Split('~');
+                companyname = fields[0];
+                address = fields[1];
             
             }
             catch (Exception ex)

@@ -56,7 +56,7 @@ namespace ManagementSystem
             da.SelectCommand.Parameters.AddWithValue("@companyname", (object)companyname1 ?? DBNull.Value);
             da.SelectCommand.Parameters.AddWithValue("@billno", (object)id1 ?? DBNull.Value);
 
-            da.Fill((DataTable)this.DataSet1.transactionpurchase);
+            da.Fill(this.DataSet1.transactionpurchase);
             reportViewer1.RefreshReport();
         }       
     }

@@ -48,7 +48,7 @@ namespace ManagementSystem
         }
 
         /// <summary>
-        /// Loads the company header, then the purchases between the two picked dates, into the
+        /// Loads the company header, then the bills between the two picked dates, into the
         /// report. Each click replaces the rows of the bill table.
         /// </summary>
         protected virtual void btnshow_Click(object sender, EventArgs e)
@@ -61,10 +61,10 @@ namespace ManagementSystem
                     string postvalue = Get_HTML(connection.urllinkglobal + "purchase.php?companyinfo=" + HttpUtility.UrlEncode(companyname1));
                     string svbb1 = postvalue.Trim();
                     var svbb = svbb1.Split('@');
-                    var arraycount = svbb[0];
-                    var _arraycount = arraycount.Split('~');
-                    companyname = _arraycount[0].ToString();
-                    address = _arraycount[1].ToString();
+                    var record = svbb[0];
+                    var fields = record.Split('~');
+                    companyname = fields[0];
+                    address = fields[1];
                 }
                 catch (Exception)
                 {
@@ -89,15 +89,14 @@ namespace ManagementSystem
                     {
                         var svb1 = svbb[i];
                         var svb = svb1.Split('~');
-                        // Each line gives five fields, an integer, a date, two text fields and a
-                        // decimal, placed in columns 17, 15, 13, 14 and 8. Other columns keep
-                        // their defaults.
+                        // Each line gives a bill's billno, date, billtype, billrate and total.
+                        // Other columns keep their defaults.
                         workRow = this.DataSet1.Tables[table].NewRow();
-                        workRow[17] = Convert.ToInt32(svb[0].ToString());
-                        workRow[15] = Convert.ToDateTime(svb[1].ToString());
-                        workRow[13] = svb[2].ToString();
-                        workRow[14] = svb[3].ToString();
-                        workRow[8] = Convert.ToDecimal(svb[4].ToString());
+                        workRow["billno"] = Convert.ToInt32(svb[0]);
+                        workRow["date"] = Convert.ToDateTime(svb[1]);
+                        workRow["billtype"] = svb[2];
+                        workRow["billrate"] = svb[3];
+                        workRow["total"] = Convert.ToDecimal(svb[4]);
                         this.DataSet1.Tables[table].Rows.Add(workRow);
 
                     }
@@ -125,7 +124,6 @@ namespace ManagementSystem
                 resp = req.GetResponse();
                 System.IO.Stream stream = resp.GetResponseStream();
                 System.IO.StreamReader sr = new System.IO.StreamReader(stream);
-                System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 
                 urlcontent = sr.ReadToEnd();
                 sr.Dispose();

@@ -66,8 +66,6 @@ namespace ManagementSystem
 
                 StreamReader objReader = new StreamReader(objStrm);
 
-                StreamReader reader = new StreamReader(objStrm);
-
                 // Read the entire stream
                 strWhole = objReader.ReadToEnd();
                 objReader.Dispose();
@@ -211,10 +209,10 @@ namespace ManagementSystem
                         workRow[7] = Convert.ToDecimal(tokenproductinfo[7].ToString());
                         workRow[8] = Convert.ToDecimal(tokenproductinfo[8].ToString());
                         workRow[9] = tokenproductinfo[9].ToString();
-                        workRow[10] = tokenproductinfo[10].ToString(); ;
-                        workRow[11] = tokenproductinfo[11].ToString(); ;
-                        workRow[12] = tokenproductinfo[12].ToString(); ;
-                        workRow[13] = tokenproductinfo[13].ToString(); ;
+                        workRow[10] = tokenproductinfo[10].ToString();
+                        workRow[11] = tokenproductinfo[11].ToString();
+                        workRow[12] = tokenproductinfo[12].ToString();
+                        workRow[13] = tokenproductinfo[13].ToString();
                         workRow[14] = tokenproductinfo[14].ToString();
                         workRow[16] = tokenproductinfo[15].ToString();
                         workRow[17] = Convert.ToInt32(tokenproductinfo[16].ToString());
@@ -231,13 +229,13 @@ namespace ManagementSystem
 
             // The report is rendered as PDF and written to output.pdf in the current directory.
             // FileMode.Create replaces any earlier file each time.
-            string formato = "pdf"; byte[] bytes; string mimeType, extension, encoding; string[] streamids;
+            byte[] bytes; string mimeType, extension, encoding; string[] streamids;
             Microsoft.Reporting.WinForms.Warning[] warnings;
 
-            bytes = reportViewer1.LocalReport.Render(formato, null,
+            bytes = reportViewer1.LocalReport.Render("pdf", null,
                 out mimeType, out encoding, out extension, out streamids, out warnings);
 
-            using (FileStream fs = new FileStream(Environment.CurrentDirectory + @"\output." + "pdf", FileMode.Create))
+            using (FileStream fs = new FileStream(Environment.CurrentDirectory + @"\output.pdf", FileMode.Create))
             {
                 fs.Write(bytes, 0, bytes.Length);
             }

@@ -21,7 +21,6 @@ namespace ManagementSystem
         public frmtrialbalanceprint(DataTable db)
         {
             InitializeComponent();
-            worktable = new DataTable();
             worktable = db;
         }
 
@@ -40,8 +39,7 @@ namespace ManagementSystem
             Microsoft.Reporting.WinForms.ReportParameterCollection reportParameterCollection = new Microsoft.Reporting.WinForms.ReportParameterCollection();
             reportParameterCollection.Add(new Microsoft.Reporting.WinForms.ReportParameter("companyname", companyname));
             this.reportViewer1.LocalReport.SetParameters(reportParameterCollection);
-            // Copies every row: a DataTable has no new-row placeholder to skip. Only the first three
-            // columns go to the report.
+            // Copies every row; only the first three columns go to the report.
             for (int i = 0; i < worktable.Rows.Count; i++)
             {
                 this.DataSet1.trialbalance.Rows.Add(worktable.Rows[i][0].ToString(), worktable.Rows[i][1], worktable.Rows[i][2]);

@@ -92,10 +92,10 @@ namespace ManagementSystem.Master
         }
 
         /// <summary>Opens that master in frmshow as a dialog and refills its drop-down afterwards.</summary>
-        void showmaster(string msg, ComboBox cmb)
+        void showmaster(string table, ComboBox cmb)
         {
-            using (frmshow f = new frmshow(msg)) f.ShowDialog();
-            fill(cmb, msg);
+            using (frmshow f = new frmshow(table)) f.ShowDialog();
+            fill(cmb, table);
         }
 
         private void btncategory_Click(object sender, EventArgs e)
