@@ -13,7 +13,7 @@ namespace Tests
     /// <summary>Party, Day Book and Purchase Bilwise, through their screens and the web service.</summary>
     public class AccountsTests
     {
-        const string Co = "T4 Acct & Co";
+        const string Co = "Acct & Co";
 
         [Fact]
         public void PartySavesTwoPartiesListsThemFillsOnClickAndDeletesAfterYes()
@@ -32,8 +32,7 @@ namespace Tests
             Assert.Equal(new[] { "1|Ram & Sons|1 Main St|||||Sundry Debtors", "2|Kumar Stores||||||Sundry Creditors" }, Ui.Lines(grid));
             Assert.Equal("3", Ui.Get<TextBox>(party, "txtsno").Text);
             Assert.Equal(new[] { "Ram & Sons|Sundry Debtors|0.00", "Kumar Stores|Sundry Creditors|0.00" },
-                Db.Query("select PARTICULAR, primaryacc, TOTAL from tblparticular where companyname = @p0 order by sno", Co).Rows
-                    .Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+                Db.Rows("select PARTICULAR, primaryacc, TOTAL from tblparticular where companyname = @p0 order by sno", Co));
 
             Ui.Call(party, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(1, 0));
             Assert.Equal("1", Ui.Get<TextBox>(party, "txtsno").Text);

@@ -13,7 +13,7 @@ namespace Tests
     /// <summary>The Purchase, Sales, Purchase Return and Sales Return bills and their prints.</summary>
     public class BillTests
     {
-        const string Co = "T7 Bill & Co";
+        const string Co = "Bill & Co";
         static readonly string[] Tables = { "transactionsales", "transactionpurchase", "transactionsalesreturn", "transactionpurchasereturn" };
 
         /// <summary>The company with its header, a debtor, a creditor and two products: Rice (rate 100,
@@ -77,9 +77,9 @@ namespace Tests
         [Fact]
         public void BillNoFollowsTheCompanysHighestInItsOwnTable()
         {
-            Db.Company("T7Other", "transactionsales");
+            Db.Company("BillOther", "transactionsales");
             Company();
-            Db.Exec("insert into transactionsales (billno, companyname) values (3, @p0), (7, 'T7Other')", Co);
+            Db.Exec("insert into transactionsales (billno, companyname) values (3, @p0), (7, 'BillOther')", Co);
             Db.Exec("insert into transactionpurchase (billno, companyname) values (9, @p0)", Co);
             Assert.Equal("4", Ui.Get<TextBox>(Ui.Show(new sales()), "txtbillno").Text);
             Assert.Equal("10", Ui.Get<TextBox>(Ui.Show(new Purchase()), "txtbillno").Text);

@@ -10,7 +10,7 @@ namespace Tests
     /// <summary>Product, and the category, brand and unit masters frmshow hosts.</summary>
     public class MasterTests
     {
-        const string Co = "T6Master";
+        const string Co = "MasterCo";
 
         public MasterTests() { Db.Company(Co, "product", "category", "brand", "unit"); }
 
@@ -20,8 +20,8 @@ namespace Tests
         [InlineData("unit", typeof(masterunit))]
         public void FrmshowHostsTheEditorThatListsSavesAndDeletesItsCompanysNames(string table, System.Type editor)
         {
-            Db.Exec("delete from " + table + " where companyname = 'T6Other'");
-            Db.Exec("insert into " + table + " values ('Other', 'T6Other'), ('Zinc', @p0)", Co);
+            Db.Exec("delete from " + table + " where companyname = 'MasterOther'");
+            Db.Exec("insert into " + table + " values ('Other', 'MasterOther'), ('Zinc', @p0)", Co);
             var show = new frmshow(table);
             show.Show();
             var uc = Ui.Get<Panel>(show, "panel1").Controls.Cast<Control>().Single();
@@ -39,8 +39,8 @@ namespace Tests
             Assert.Equal(new[] { "Do you want delete the Record?", "Deleted" }, Ui.Answer(DialogResult.Yes, () => Ui.Click(uc, "btndelete_Click")));
             Assert.Equal(new[] { "Apple" }, Ui.Lines(grid));
             Assert.Equal(new[] { "Apple" }, Db.Rows("select name from " + table + " where companyname = @p0", Co));
-            Assert.Equal(new[] { "Other" }, Db.Rows("select name from " + table + " where companyname = 'T6Other'", Co));
-            Db.Exec("delete from " + table + " where companyname = 'T6Other'");
+            Assert.Equal(new[] { "Other" }, Db.Rows("select name from " + table + " where companyname = 'MasterOther'", Co));
+            Db.Exec("delete from " + table + " where companyname = 'MasterOther'");
             show.Close();
         }
 

@@ -11,7 +11,7 @@ namespace Tests
 {
     public class ReportTests
     {
-        const string Company = "T8Report";
+        const string Company = "ReportCo";
         static readonly DateTime From = new DateTime(2026, 5, 10), To = new DateTime(2026, 5, 20);
 
         public ReportTests()
@@ -66,7 +66,7 @@ namespace Tests
             Line("transactionsales", 4, "2026-05-09", "Soap", 1, 20);
             List<string> rows;
             string text = Show(main => Ui.Click(main, "radButtonElement8_Click"), From, To, out rows);
-            Assert.Contains("companyname: T8Report", text);
+            Assert.Contains("companyname: " + Company, text);
             Assert.Contains("address: Market Street", text);
             Assert.Equal(2, rows.Count);
             Assert.StartsWith("1 | ", rows[0]);
@@ -122,12 +122,12 @@ namespace Tests
         [Fact]
         public void BarcodePrintShowsTheBarcodeRows()
         {
-            Db.Exec("delete from barcodeprint where itemcode like 'T8-%'");
-            Db.Exec("insert into barcodeprint values ('T8-1', 'Soap', 25, '8901')");
+            Db.Exec("delete from barcodeprint where itemcode like 'TEST-%'");
+            Db.Exec("insert into barcodeprint values ('TEST-1', 'Soap', 25, '8901')");
             using (var form = new frmreportbarcodeprint())
             {
                 form.Show();
-                Assert.Contains("T8-1 | Soap | 25.00 | 8901", Rows(form));
+                Assert.Contains("TEST-1 | Soap | 25.00 | 8901", Rows(form));
             }
         }
     }

@@ -14,29 +14,29 @@ namespace Tests
     /// <summary>Trial Balance from the ribbon, its monthly drill-down, the daily detail and the prints.</summary>
     public class TrialBalanceTests : IDisposable
     {
-        const string Company = "T5Trial";
+        const string Company = "TrialCo";
         readonly RadRibbonForm1 main = new RadRibbonForm1();
         readonly DateTime month1;
 
         public TrialBalanceTests()
         {
             Db.Company(Company, "tblparticular", "balncereport", "companyinfo1");
-            Db.Exec("insert into companyinfo1 (companyname, address) values (@p0, 'T5 Road')", Company);
-            foreach (string[] ledger in new[] { new[] { "T5 Capital", "CAPITAL ACCOUNT" }, new[] { "CASH A/C", "CURRENT ASSETS" },
-                new[] { "T5 Creditor", "SUNDRY CREDITORS" }, new[] { "T5 Debtor", "SUNDRY DEBTORS" } })
+            Db.Exec("insert into companyinfo1 (companyname, address) values (@p0, 'Trial Road')", Company);
+            foreach (string[] ledger in new[] { new[] { "Capital", "CAPITAL ACCOUNT" }, new[] { "CASH A/C", "CURRENT ASSETS" },
+                new[] { "Creditor", "SUNDRY CREDITORS" }, new[] { "Debtor", "SUNDRY DEBTORS" } })
                 Db.Exec("insert into tblparticular (PARTICULAR, primaryacc, companyname) values (@p0, @p1, @p2)", ledger[0], ledger[1], Company);
             // The monthly report's first row is the period's first month.
             month1 = Convert.ToDateTime(Class1.from_date);
-            Entry("T5 Debtor", "CASH A/C", 200, "Debit", month1.AddDays(9));
-            Entry("T5 Debtor", "CASH A/C", 50, "Credit", month1.AddMonths(1).AddDays(14));
-            Entry("T5 Creditor", "T5 Capital", 300, "Credit", month1);
+            Entry("Debtor", "CASH A/C", 200, "Debit", month1.AddDays(9));
+            Entry("Debtor", "CASH A/C", 50, "Credit", month1.AddMonths(1).AddDays(14));
+            Entry("Creditor", "Capital", 300, "Credit", month1);
         }
 
         public void Dispose() { main.Dispose(); }
 
         static void Entry(string name, string from, decimal amount, string side, DateTime date)
         {
-            Db.Exec("insert into balncereport (name, particular, amount, creditdebit, date, accountfrom, vochertype, companyname) values (@p0, 'T5', @p1, @p2, @p3, @p4, 'Receipt', @p5)",
+            Db.Exec("insert into balncereport (name, particular, amount, creditdebit, date, accountfrom, vochertype, companyname) values (@p0, 'Goods', @p1, @p2, @p3, @p4, 'Receipt', @p5)",
                 name, amount, side, date, from, Company);
         }
 
@@ -69,11 +69,11 @@ namespace Tests
         {
             var screen = Open();
             var grid = Ui.Get<DataGridView>(screen, "GridView1");
-            Assert.Equal(new[] { "", "300.00" }, Sides(Row(grid, "T5 Capital")));
+            Assert.Equal(new[] { "", "300.00" }, Sides(Row(grid, "Capital")));
             Assert.Equal(new[] { "150.00", "" }, Sides(Row(grid, "CASH A/C")));
-            Assert.Equal(new[] { "", "300.00" }, Sides(Row(grid, "T5 Creditor")));
+            Assert.Equal(new[] { "", "300.00" }, Sides(Row(grid, "Creditor")));
             // Debit 200 and Credit 50: a balance of -150, shown by its size on the head's side.
-            Assert.Equal(new[] { "150.00", "" }, Sides(Row(grid, "T5 Debtor")));
+            Assert.Equal(new[] { "150.00", "" }, Sides(Row(grid, "Debtor")));
             Assert.Equal(new[] { "300.00", "600.00" }, new[] { "label7", "label8" }.Select(l => Ui.Get<Label>(screen, l).Text));
 
             var head = Row(grid, "SUNDRY DEBTORS");
@@ -84,7 +84,7 @@ namespace Tests
 
             // Deleting a posting, as a bill's delete does, takes its amount back out.
             Db.Exec("delete from balncereport where amount = 50 and companyname = @p0", Company);
-            Assert.Equal(new[] { "200.00", "" }, Sides(Row(Ui.Get<DataGridView>(Open(), "GridView1"), "T5 Debtor")));
+            Assert.Equal(new[] { "200.00", "" }, Sides(Row(Ui.Get<DataGridView>(Open(), "GridView1"), "Debtor")));
         }
 
         [Fact]
@@ -97,14 +97,14 @@ namespace Tests
             string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.Equal("companyname: " + Company, lines[0]);
             Assert.Equal(table.Rows.Count, lines.Length - 3);
-            Assert.Equal("T5 Debtor | 150.00 | ", lines.Last());
+            Assert.Equal("Debtor | 150.00 | ", lines.Last());
         }
 
         [Fact]
         public void Ledger_row_opens_the_periods_months_of_its_sums_with_the_chart_and_prints_them()
         {
             var grid = Ui.Get<DataGridView>(Open(), "GridView1");
-            var monthly = (monthlyreports)ClickRow(grid.Parent, "GridView1_CellClick_1", Row(grid, "T5 Debtor"));
+            var monthly = (monthlyreports)ClickRow(grid.Parent, "GridView1_CellClick_1", Row(grid, "Debtor"));
             var months = (DataTable)Ui.Get<DataGridView>(monthly, "GridView1").DataSource;
             // App.config's period runs from April to March.
             Assert.Equal(12, months.Rows.Count);
@@ -127,7 +127,7 @@ namespace Tests
         [Fact]
         public void Cash_row_takes_the_cash_branch_matching_the_account_exactly()
         {
-            Entry("T5 Other", "CASH A/C 2", 999, "Debit", month1);
+            Entry("Other", "CASH A/C 2", 999, "Debit", month1);
             var grid = Ui.Get<DataGridView>(Open(), "GridView1");
             var monthly = ClickRow(grid.Parent, "GridView1_CellClick_1", Row(grid, "CASH A/C"));
             Assert.Equal("CASH A/C", Class1.ACCOUNTNAME);
@@ -139,9 +139,9 @@ namespace Tests
         [Fact]
         public void Month_row_opens_that_months_entries_and_the_empty_new_row_opens_nothing()
         {
-            Entry("T5 Debtor", "CASH A/C", 70, "Credit", month1.AddDays(20));
+            Entry("Debtor", "CASH A/C", 70, "Credit", month1.AddDays(20));
             var grid = Ui.Get<DataGridView>(Open(), "GridView1");
-            var monthly = ClickRow(grid.Parent, "GridView1_CellClick_1", Row(grid, "T5 Debtor"));
+            var monthly = ClickRow(grid.Parent, "GridView1_CellClick_1", Row(grid, "Debtor"));
             var months = Ui.Get<DataGridView>(monthly, "GridView1");
 
             Assert.Null(ClickRow(monthly, "GridView1_CellClick", months.Rows[months.Rows.Count - 1]));
