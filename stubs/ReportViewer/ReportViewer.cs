@@ -84,6 +84,5 @@ namespace Microsoft.Reporting.WinForms
     /// <summary>Never produced: rendering here gives no warnings.</summary>
     public sealed class Warning
     {
-        public string Message { get; internal set; }
     }
 }

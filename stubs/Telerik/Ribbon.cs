@@ -37,12 +37,6 @@ namespace Telerik.WinControls
 
         public event EventHandler Click;
 
-        /// <summary>Raises Click, as a click on the item's control does.</summary>
-        public void PerformClick()
-        {
-            OnClick(EventArgs.Empty);
-        }
-
         protected virtual void OnClick(EventArgs e)
         {
             Click?.Invoke(this, e);

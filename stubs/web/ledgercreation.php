@@ -1,6 +1,6 @@
 <?php
 // Stands in for the program's PHP web service (see README): ledgercreation.php, the parties
-// (Glcreation), kept in tblparticular (PARTICULAR = name, primaryacc = account type, TOTAL 0).
+// (Glcreation), kept in tblparticular (PARTICULAR = name, primaryacc = account type; TOTAL is kept by the schema's triggers).
 //   ?productsave=SNO~NAME~A1~A2~A3~PHONE~NARRATION~PRIMARYACC~COMPANY -> insert, or update that
 //      serial of the company; an empty serial takes the company's next one. Replies "Saved".
 //   ?productdelete=SNO~COMPANY -> "Deleted"
