@@ -14,8 +14,8 @@ namespace CTGRIDLib
   public interface _DctGrid
   {
     /// <summary>
-    /// Properties 69 to 190, as the AxctGrid wrappers call them. The colours are OLE_COLOR values
-    /// held in a uint; the wrappers convert them to and from System.Drawing.Color.
+    /// Properties 69 to 104 and 138 to 190, as the AxctGrid wrappers call them. The colours are
+    /// OLE_COLOR values held in a uint; the wrappers convert them to and from System.Drawing.Color.
     /// </summary>
     [DispId(69)]
     stdole.StdFont CalTitleFont { get; set; }

@@ -52,7 +52,7 @@ namespace CTGRIDLib
             ComTypes.IConnectionPoint tempConnectionPoint = null;
             // This interface ID selects which of the grid's connection points is used. It is
             // passed by ref because FindConnectionPoint takes it that way.
-            System.Guid tempGuid = new System.Guid(new byte[] { 37, 1, 199, 43, 72, 65, 212, 17, 168, 93, 0, 128, 200, 223, 200, 129 });
+            System.Guid tempGuid = typeof(_DctGridEvents).GUID;
             // Get the connection point from the connection point container...
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             // This assignment happens only after the lookup returns, so a failed lookup leaves the
@@ -88,9 +88,8 @@ namespace CTGRIDLib
                 // The cookie is the only handle Unadvise accepts. If it were not stored, this
                 // connection could not be undone.
                 helper.m_dwCookie = cookie;
-                // The cast is to the parameter's own type and changes nothing. Only this one
-                // delegate field is set, so the helper serves a single event.
-                helper.m_ClickDelegate = (_DctGridEvents_ClickEventHandler)handler;
+                // Only this one delegate field is set, so the helper serves a single event.
+                helper.m_ClickDelegate = handler;
                 // A null handler still gets an advised helper here. Every remove skips helpers
                 // whose field is null, so no remove call can take that helper out.
                 m_aEventSinkHelpers.Add(helper);
@@ -165,7 +164,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_DblClickDelegate = (_DctGridEvents_DblClickEventHandler)handler;
+                helper.m_DblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -218,7 +217,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_KeyDownDelegate = (_DctGridEvents_KeyDownEventHandler)handler;
+                helper.m_KeyDownDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -271,7 +270,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_KeyPressDelegate = (_DctGridEvents_KeyPressEventHandler)handler;
+                helper.m_KeyPressDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -324,7 +323,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_KeyUpDelegate = (_DctGridEvents_KeyUpEventHandler)handler;
+                helper.m_KeyUpDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -377,7 +376,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_MouseDownDelegate = (_DctGridEvents_MouseDownEventHandler)handler;
+                helper.m_MouseDownDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -430,7 +429,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_MouseMoveDelegate = (_DctGridEvents_MouseMoveEventHandler)handler;
+                helper.m_MouseMoveDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -483,7 +482,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_MouseUpDelegate = (_DctGridEvents_MouseUpEventHandler)handler;
+                helper.m_MouseUpDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -536,7 +535,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_AfterCellEditDelegate = (_DctGridEvents_AfterCellEditEventHandler)handler;
+                helper.m_AfterCellEditDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -589,7 +588,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_AfterCellExitDelegate = (_DctGridEvents_AfterCellExitEventHandler)handler;
+                helper.m_AfterCellExitDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -641,7 +640,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_AfterCellWriteDelegate = (_DctGridEvents_AfterCellWriteEventHandler)handler;
+                helper.m_AfterCellWriteDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -693,7 +692,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_BeforeCellEditDelegate = (_DctGridEvents_BeforeCellEditEventHandler)handler;
+                helper.m_BeforeCellEditDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -746,7 +745,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_CellClickDelegate = (_DctGridEvents_CellClickEventHandler)handler;
+                helper.m_CellClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -799,7 +798,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_CellDblClickDelegate = (_DctGridEvents_CellDblClickEventHandler)handler;
+                helper.m_CellDblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -851,7 +850,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ChangeDelegate = (_DctGridEvents_ChangeEventHandler)handler;
+                helper.m_ChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -904,7 +903,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_CheckClickDelegate = (_DctGridEvents_CheckClickEventHandler)handler;
+                helper.m_CheckClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -955,7 +954,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ColumnResizeDelegate = (_DctGridEvents_ColumnResizeEventHandler)handler;
+                helper.m_ColumnResizeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1007,7 +1006,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_CtrlErrorDelegate = (_DctGridEvents_CtrlErrorEventHandler)handler;
+                helper.m_CtrlErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1059,7 +1058,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_FirstDrawDelegate = (_DctGridEvents_FirstDrawEventHandler)handler;
+                helper.m_FirstDrawDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1110,7 +1109,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_HeaderClickDelegate = (_DctGridEvents_HeaderClickEventHandler)handler;
+                helper.m_HeaderClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1163,7 +1162,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_HeaderDblClickDelegate = (_DctGridEvents_HeaderDblClickEventHandler)handler;
+                helper.m_HeaderDblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1216,7 +1215,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_RightClickDelegate = (_DctGridEvents_RightClickEventHandler)handler;
+                helper.m_RightClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1268,7 +1267,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_EditCompleteDelegate = (_DctGridEvents_EditCompleteEventHandler)handler;
+                helper.m_EditCompleteDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1321,7 +1320,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_PreSortDelegate = (_DctGridEvents_PreSortEventHandler)handler;
+                helper.m_PreSortDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1373,7 +1372,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ColumnSortedDelegate = (_DctGridEvents_ColumnSortedEventHandler)handler;
+                helper.m_ColumnSortedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1425,7 +1424,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_NullEntryDelegate = (_DctGridEvents_NullEntryEventHandler)handler;
+                helper.m_NullEntryDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1478,7 +1477,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_SetTipsDelegate = (_DctGridEvents_SetTipsEventHandler)handler;
+                helper.m_SetTipsDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1531,7 +1530,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_CellOverDelegate = (_DctGridEvents_CellOverEventHandler)handler;
+                helper.m_CellOverDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1582,7 +1581,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_PrePrintDelegate = (_DctGridEvents_PrePrintEventHandler)handler;
+                helper.m_PrePrintDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1633,7 +1632,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_VirtAddItemDelegate = (_DctGridEvents_VirtAddItemEventHandler)handler;
+                helper.m_VirtAddItemDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1685,7 +1684,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_AppendedDelegate = (_DctGridEvents_AppendedEventHandler)handler;
+                helper.m_AppendedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1737,7 +1736,7 @@ namespace CTGRIDLib
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_DeletedDelegate = (_DctGridEvents_DeletedEventHandler)handler;
+                helper.m_DeletedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
