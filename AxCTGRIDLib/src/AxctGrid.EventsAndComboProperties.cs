@@ -9,23 +9,23 @@ namespace AxCTGRIDLib {
         /// that was never added does nothing.
         /// </summary>
         public event _DctGridEvents_CellDblClickEventHandler CellDblClick {
-            add { this.s += value; }
-            remove { this.s -= value; }
+            add { this.cellDblClick += value; }
+            remove { this.cellDblClick -= value; }
         }
 
         public event _DctGridEvents_ChangeEventHandler Change {
-            add { this.t += value; }
-            remove { this.t -= value; }
+            add { this.change += value; }
+            remove { this.change -= value; }
         }
 
         public event _DctGridEvents_CheckClickEventHandler CheckClick {
-            add { this.u += value; }
-            remove { this.u -= value; }
+            add { this.checkClick += value; }
+            remove { this.checkClick -= value; }
         }
 
         public event _DctGridEvents_ColumnResizeEventHandler ColumnResize {
-            add { this.v += value; }
-            remove { this.v -= value; }
+            add { this.columnResize += value; }
+            remove { this.columnResize -= value; }
         }
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace AxCTGRIDLib {
         /// stay unseen unless a handler is attached.
         /// </summary>
         public event _DctGridEvents_CtrlErrorEventHandler CtrlError {
-            add { this.w += value; }
-            remove { this.w -= value; }
+            add { this.ctrlError += value; }
+            remove { this.ctrlError -= value; }
         }
 
         /// <summary>
@@ -43,28 +43,28 @@ namespace AxCTGRIDLib {
         /// interface.
         /// </summary>
         public event System.EventHandler FirstDraw {
-            add { this.z += value; }
-            remove { this.z -= value; }
+            add { this.firstDraw += value; }
+            remove { this.firstDraw -= value; }
         }
 
         public event _DctGridEvents_HeaderClickEventHandler HeaderClick {
-            add { this.aa += value; }
-            remove { this.aa -= value; }
+            add { this.headerClick += value; }
+            remove { this.headerClick -= value; }
         }
 
         public event _DctGridEvents_HeaderDblClickEventHandler HeaderDblClick {
-            add { this.ab += value; }
-            remove { this.ab -= value; }
+            add { this.headerDblClick += value; }
+            remove { this.headerDblClick -= value; }
         }
 
         public event _DctGridEvents_RightClickEventHandler RightClick {
-            add { this.ac += value; }
-            remove { this.ac -= value; }
+            add { this.rightClick += value; }
+            remove { this.rightClick -= value; }
         }
         
         public event _DctGridEvents_EditCompleteEventHandler EditComplete {
-            add { this.ad += value; }
-            remove { this.ad -= value; }
+            add { this.editComplete += value; }
+            remove { this.editComplete -= value; }
         }
 
         /// <summary>
@@ -72,28 +72,28 @@ namespace AxCTGRIDLib {
         /// they mean for the sort order is decided by the control.
         /// </summary>
         public event _DctGridEvents_PreSortEventHandler PreSort {
-            add { this.ae += value; }
-            remove { this.ae -= value; }
+            add { this.preSort += value; }
+            remove { this.preSort -= value; }
         }
 
         public event _DctGridEvents_ColumnSortedEventHandler ColumnSorted {
-            add { this.af += value; }
-            remove { this.af -= value; }
+            add { this.columnSorted += value; }
+            remove { this.columnSorted -= value; }
         }
 
         public event _DctGridEvents_NullEntryEventHandler NullEntry {
-            add { this.ag += value; }
-            remove { this.ag -= value; }
+            add { this.nullEntry += value; }
+            remove { this.nullEntry -= value; }
         }
 
         public event _DctGridEvents_SetTipsEventHandler SetTips {
-            add { this.ah += value; }
-            remove { this.ah -= value; }
+            add { this.setTips += value; }
+            remove { this.setTips -= value; }
         }
 
         public event _DctGridEvents_CellOverEventHandler CellOver {
-            add { this.ai += value; }
-            remove { this.ai -= value; }
+            add { this.cellOver += value; }
+            remove { this.cellOver -= value; }
         }
         
         /// <summary>

@@ -20,7 +20,7 @@ namespace AxCTGRIDLib
             {
                 // The read here needs no lock. A stale value only causes one extra loop pass,
                 // because the CompareExchange below detects it.
-                _DctGridEvents_PrePrintEventHandler handler = this.a;
+                _DctGridEvents_PrePrintEventHandler handler = this.prePrint;
                 // The loop replaces a lock: each pass takes a snapshot, builds a new immutable
                 // delegate from it, and tries to swap it in. A pass fails only when another add or
                 // remove ran between the snapshot and the swap.
@@ -37,7 +37,7 @@ namespace AxCTGRIDLib
                     // was combined from. If another thread changed the field meanwhile,
                     // CompareExchange returns that newer value, and the loop retries from it so
                     // neither subscription is lost.
-                    handler = Interlocked.CompareExchange<_DctGridEvents_PrePrintEventHandler>(ref this.a, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_PrePrintEventHandler>(ref this.prePrint, handler3, comparand);
                     // The reference check is the only exit, so the add returns only once this
                     // thread's combined delegate has actually been stored.
                     if (ReferenceEquals(handler, comparand))
@@ -51,7 +51,7 @@ namespace AxCTGRIDLib
                 // Removing the only handler leaves the field null. Code that raises this event
                 // must therefore copy the field to a local and test it for null before invoking
                 // it.
-                _DctGridEvents_PrePrintEventHandler handler = this.a;
+                _DctGridEvents_PrePrintEventHandler handler = this.prePrint;
                 while (true)
                 {
                     _DctGridEvents_PrePrintEventHandler comparand = handler;
@@ -61,7 +61,7 @@ namespace AxCTGRIDLib
                     _DctGridEvents_PrePrintEventHandler handler3 = (_DctGridEvents_PrePrintEventHandler)Delegate.Remove(comparand, value);
                     // Same compare-and-swap as the add. A remove that races with an add retries on
                     // the newer list, so neither operation is lost.
-                    handler = Interlocked.CompareExchange<_DctGridEvents_PrePrintEventHandler>(ref this.a, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_PrePrintEventHandler>(ref this.prePrint, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -78,12 +78,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_VirtAddItemEventHandler handler = this.b;
+                _DctGridEvents_VirtAddItemEventHandler handler = this.virtAddItem;
                 while (true)
                 {
                     _DctGridEvents_VirtAddItemEventHandler comparand = handler;
                     _DctGridEvents_VirtAddItemEventHandler handler3 = (_DctGridEvents_VirtAddItemEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_VirtAddItemEventHandler>(ref this.b, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_VirtAddItemEventHandler>(ref this.virtAddItem, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -92,12 +92,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_VirtAddItemEventHandler handler = this.b;
+                _DctGridEvents_VirtAddItemEventHandler handler = this.virtAddItem;
                 while (true)
                 {
                     _DctGridEvents_VirtAddItemEventHandler comparand = handler;
                     _DctGridEvents_VirtAddItemEventHandler handler3 = (_DctGridEvents_VirtAddItemEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_VirtAddItemEventHandler>(ref this.b, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_VirtAddItemEventHandler>(ref this.virtAddItem, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -114,12 +114,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_AppendedEventHandler handler = this.c;
+                _DctGridEvents_AppendedEventHandler handler = this.appended;
                 while (true)
                 {
                     _DctGridEvents_AppendedEventHandler comparand = handler;
                     _DctGridEvents_AppendedEventHandler handler3 = (_DctGridEvents_AppendedEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_AppendedEventHandler>(ref this.c, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_AppendedEventHandler>(ref this.appended, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -128,12 +128,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_AppendedEventHandler handler = this.c;
+                _DctGridEvents_AppendedEventHandler handler = this.appended;
                 while (true)
                 {
                     _DctGridEvents_AppendedEventHandler comparand = handler;
                     _DctGridEvents_AppendedEventHandler handler3 = (_DctGridEvents_AppendedEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_AppendedEventHandler>(ref this.c, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_AppendedEventHandler>(ref this.appended, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -149,12 +149,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_DeletedEventHandler handler = this.d;
+                _DctGridEvents_DeletedEventHandler handler = this.deleted;
                 while (true)
                 {
                     _DctGridEvents_DeletedEventHandler comparand = handler;
                     _DctGridEvents_DeletedEventHandler handler3 = (_DctGridEvents_DeletedEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_DeletedEventHandler>(ref this.d, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_DeletedEventHandler>(ref this.deleted, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -163,12 +163,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_DeletedEventHandler handler = this.d;
+                _DctGridEvents_DeletedEventHandler handler = this.deleted;
                 while (true)
                 {
                     _DctGridEvents_DeletedEventHandler comparand = handler;
                     _DctGridEvents_DeletedEventHandler handler3 = (_DctGridEvents_DeletedEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_DeletedEventHandler>(ref this.d, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_DeletedEventHandler>(ref this.deleted, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -185,12 +185,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                EventHandler handler = this.f;
+                EventHandler handler = this.clickEvent;
                 while (true)
                 {
                     EventHandler comparand = handler;
                     EventHandler handler3 = (EventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.f, handler3, comparand);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.clickEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -199,12 +199,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                EventHandler handler = this.f;
+                EventHandler handler = this.clickEvent;
                 while (true)
                 {
                     EventHandler comparand = handler;
                     EventHandler handler3 = (EventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.f, handler3, comparand);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.clickEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -220,12 +220,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                EventHandler handler = this.g;
+                EventHandler handler = this.dblClick;
                 while (true)
                 {
                     EventHandler comparand = handler;
                     EventHandler handler3 = (EventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.g, handler3, comparand);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.dblClick, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -234,12 +234,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                EventHandler handler = this.g;
+                EventHandler handler = this.dblClick;
                 while (true)
                 {
                     EventHandler comparand = handler;
                     EventHandler handler3 = (EventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this.g, handler3, comparand);
+                    handler = Interlocked.CompareExchange<EventHandler>(ref this.dblClick, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -256,12 +256,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_KeyDownEventHandler handler = this.h;
+                _DctGridEvents_KeyDownEventHandler handler = this.keyDownEvent;
                 while (true)
                 {
                     _DctGridEvents_KeyDownEventHandler comparand = handler;
                     _DctGridEvents_KeyDownEventHandler handler3 = (_DctGridEvents_KeyDownEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyDownEventHandler>(ref this.h, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyDownEventHandler>(ref this.keyDownEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -270,12 +270,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_KeyDownEventHandler handler = this.h;
+                _DctGridEvents_KeyDownEventHandler handler = this.keyDownEvent;
                 while (true)
                 {
                     _DctGridEvents_KeyDownEventHandler comparand = handler;
                     _DctGridEvents_KeyDownEventHandler handler3 = (_DctGridEvents_KeyDownEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyDownEventHandler>(ref this.h, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyDownEventHandler>(ref this.keyDownEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -292,12 +292,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_KeyPressEventHandler handler = this.i;
+                _DctGridEvents_KeyPressEventHandler handler = this.keyPressEvent;
                 while (true)
                 {
                     _DctGridEvents_KeyPressEventHandler comparand = handler;
                     _DctGridEvents_KeyPressEventHandler handler3 = (_DctGridEvents_KeyPressEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyPressEventHandler>(ref this.i, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyPressEventHandler>(ref this.keyPressEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -306,12 +306,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_KeyPressEventHandler handler = this.i;
+                _DctGridEvents_KeyPressEventHandler handler = this.keyPressEvent;
                 while (true)
                 {
                     _DctGridEvents_KeyPressEventHandler comparand = handler;
                     _DctGridEvents_KeyPressEventHandler handler3 = (_DctGridEvents_KeyPressEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyPressEventHandler>(ref this.i, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyPressEventHandler>(ref this.keyPressEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -328,12 +328,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_KeyUpEventHandler handler = this.j;
+                _DctGridEvents_KeyUpEventHandler handler = this.keyUpEvent;
                 while (true)
                 {
                     _DctGridEvents_KeyUpEventHandler comparand = handler;
                     _DctGridEvents_KeyUpEventHandler handler3 = (_DctGridEvents_KeyUpEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyUpEventHandler>(ref this.j, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyUpEventHandler>(ref this.keyUpEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -342,12 +342,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_KeyUpEventHandler handler = this.j;
+                _DctGridEvents_KeyUpEventHandler handler = this.keyUpEvent;
                 while (true)
                 {
                     _DctGridEvents_KeyUpEventHandler comparand = handler;
                     _DctGridEvents_KeyUpEventHandler handler3 = (_DctGridEvents_KeyUpEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyUpEventHandler>(ref this.j, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_KeyUpEventHandler>(ref this.keyUpEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -364,12 +364,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_MouseDownEventHandler handler = this.k;
+                _DctGridEvents_MouseDownEventHandler handler = this.mouseDownEvent;
                 while (true)
                 {
                     _DctGridEvents_MouseDownEventHandler comparand = handler;
                     _DctGridEvents_MouseDownEventHandler handler3 = (_DctGridEvents_MouseDownEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseDownEventHandler>(ref this.k, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseDownEventHandler>(ref this.mouseDownEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -378,12 +378,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_MouseDownEventHandler handler = this.k;
+                _DctGridEvents_MouseDownEventHandler handler = this.mouseDownEvent;
                 while (true)
                 {
                     _DctGridEvents_MouseDownEventHandler comparand = handler;
                     _DctGridEvents_MouseDownEventHandler handler3 = (_DctGridEvents_MouseDownEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseDownEventHandler>(ref this.k, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseDownEventHandler>(ref this.mouseDownEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -400,12 +400,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_MouseMoveEventHandler handler = this.l;
+                _DctGridEvents_MouseMoveEventHandler handler = this.mouseMoveEvent;
                 while (true)
                 {
                     _DctGridEvents_MouseMoveEventHandler comparand = handler;
                     _DctGridEvents_MouseMoveEventHandler handler3 = (_DctGridEvents_MouseMoveEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseMoveEventHandler>(ref this.l, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseMoveEventHandler>(ref this.mouseMoveEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -414,12 +414,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_MouseMoveEventHandler handler = this.l;
+                _DctGridEvents_MouseMoveEventHandler handler = this.mouseMoveEvent;
                 while (true)
                 {
                     _DctGridEvents_MouseMoveEventHandler comparand = handler;
                     _DctGridEvents_MouseMoveEventHandler handler3 = (_DctGridEvents_MouseMoveEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseMoveEventHandler>(ref this.l, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseMoveEventHandler>(ref this.mouseMoveEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -436,12 +436,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_MouseUpEventHandler handler = this.m;
+                _DctGridEvents_MouseUpEventHandler handler = this.mouseUpEvent;
                 while (true)
                 {
                     _DctGridEvents_MouseUpEventHandler comparand = handler;
                     _DctGridEvents_MouseUpEventHandler handler3 = (_DctGridEvents_MouseUpEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseUpEventHandler>(ref this.m, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseUpEventHandler>(ref this.mouseUpEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -450,12 +450,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_MouseUpEventHandler handler = this.m;
+                _DctGridEvents_MouseUpEventHandler handler = this.mouseUpEvent;
                 while (true)
                 {
                     _DctGridEvents_MouseUpEventHandler comparand = handler;
                     _DctGridEvents_MouseUpEventHandler handler3 = (_DctGridEvents_MouseUpEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseUpEventHandler>(ref this.m, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_MouseUpEventHandler>(ref this.mouseUpEvent, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -471,12 +471,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_AfterCellEditEventHandler handler = this.n;
+                _DctGridEvents_AfterCellEditEventHandler handler = this.afterCellEdit;
                 while (true)
                 {
                     _DctGridEvents_AfterCellEditEventHandler comparand = handler;
                     _DctGridEvents_AfterCellEditEventHandler handler3 = (_DctGridEvents_AfterCellEditEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellEditEventHandler>(ref this.n, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellEditEventHandler>(ref this.afterCellEdit, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -485,12 +485,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_AfterCellEditEventHandler handler = this.n;
+                _DctGridEvents_AfterCellEditEventHandler handler = this.afterCellEdit;
                 while (true)
                 {
                     _DctGridEvents_AfterCellEditEventHandler comparand = handler;
                     _DctGridEvents_AfterCellEditEventHandler handler3 = (_DctGridEvents_AfterCellEditEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellEditEventHandler>(ref this.n, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellEditEventHandler>(ref this.afterCellEdit, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -506,12 +506,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_AfterCellExitEventHandler handler = this.o;
+                _DctGridEvents_AfterCellExitEventHandler handler = this.afterCellExit;
                 while (true)
                 {
                     _DctGridEvents_AfterCellExitEventHandler comparand = handler;
                     _DctGridEvents_AfterCellExitEventHandler handler3 = (_DctGridEvents_AfterCellExitEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellExitEventHandler>(ref this.o, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellExitEventHandler>(ref this.afterCellExit, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -520,12 +520,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_AfterCellExitEventHandler handler = this.o;
+                _DctGridEvents_AfterCellExitEventHandler handler = this.afterCellExit;
                 while (true)
                 {
                     _DctGridEvents_AfterCellExitEventHandler comparand = handler;
                     _DctGridEvents_AfterCellExitEventHandler handler3 = (_DctGridEvents_AfterCellExitEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellExitEventHandler>(ref this.o, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellExitEventHandler>(ref this.afterCellExit, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -541,12 +541,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_AfterCellWriteEventHandler handler = this.p;
+                _DctGridEvents_AfterCellWriteEventHandler handler = this.afterCellWrite;
                 while (true)
                 {
                     _DctGridEvents_AfterCellWriteEventHandler comparand = handler;
                     _DctGridEvents_AfterCellWriteEventHandler handler3 = (_DctGridEvents_AfterCellWriteEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellWriteEventHandler>(ref this.p, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellWriteEventHandler>(ref this.afterCellWrite, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -555,12 +555,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_AfterCellWriteEventHandler handler = this.p;
+                _DctGridEvents_AfterCellWriteEventHandler handler = this.afterCellWrite;
                 while (true)
                 {
                     _DctGridEvents_AfterCellWriteEventHandler comparand = handler;
                     _DctGridEvents_AfterCellWriteEventHandler handler3 = (_DctGridEvents_AfterCellWriteEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellWriteEventHandler>(ref this.p, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_AfterCellWriteEventHandler>(ref this.afterCellWrite, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -576,12 +576,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_BeforeCellEditEventHandler handler = this.q;
+                _DctGridEvents_BeforeCellEditEventHandler handler = this.beforeCellEdit;
                 while (true)
                 {
                     _DctGridEvents_BeforeCellEditEventHandler comparand = handler;
                     _DctGridEvents_BeforeCellEditEventHandler handler3 = (_DctGridEvents_BeforeCellEditEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_BeforeCellEditEventHandler>(ref this.q, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_BeforeCellEditEventHandler>(ref this.beforeCellEdit, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -590,12 +590,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_BeforeCellEditEventHandler handler = this.q;
+                _DctGridEvents_BeforeCellEditEventHandler handler = this.beforeCellEdit;
                 while (true)
                 {
                     _DctGridEvents_BeforeCellEditEventHandler comparand = handler;
                     _DctGridEvents_BeforeCellEditEventHandler handler3 = (_DctGridEvents_BeforeCellEditEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_BeforeCellEditEventHandler>(ref this.q, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_BeforeCellEditEventHandler>(ref this.beforeCellEdit, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -611,12 +611,12 @@ namespace AxCTGRIDLib
         {
             add
             {
-                _DctGridEvents_CellClickEventHandler handler = this.r;
+                _DctGridEvents_CellClickEventHandler handler = this.cellClick;
                 while (true)
                 {
                     _DctGridEvents_CellClickEventHandler comparand = handler;
                     _DctGridEvents_CellClickEventHandler handler3 = (_DctGridEvents_CellClickEventHandler)Delegate.Combine(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_CellClickEventHandler>(ref this.r, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_CellClickEventHandler>(ref this.cellClick, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;
@@ -625,12 +625,12 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                _DctGridEvents_CellClickEventHandler handler = this.r;
+                _DctGridEvents_CellClickEventHandler handler = this.cellClick;
                 while (true)
                 {
                     _DctGridEvents_CellClickEventHandler comparand = handler;
                     _DctGridEvents_CellClickEventHandler handler3 = (_DctGridEvents_CellClickEventHandler)Delegate.Remove(comparand, value);
-                    handler = Interlocked.CompareExchange<_DctGridEvents_CellClickEventHandler>(ref this.r, handler3, comparand);
+                    handler = Interlocked.CompareExchange<_DctGridEvents_CellClickEventHandler>(ref this.cellClick, handler3, comparand);
                     if (ReferenceEquals(handler, comparand))
                     {
                         break;

@@ -15,38 +15,38 @@ namespace AxCTGRIDLib
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
         // Handler lists of the events, one field per event, invoked by the RaiseOn methods.
-        private _DctGridEvents_PrePrintEventHandler a;
-        private _DctGridEvents_VirtAddItemEventHandler b;
-        private _DctGridEvents_AppendedEventHandler c;
-        private _DctGridEvents_DeletedEventHandler d;
-        private System.EventHandler f;
-        private System.EventHandler g;
-        private _DctGridEvents_KeyDownEventHandler h;
-        private _DctGridEvents_KeyPressEventHandler i;
-        private _DctGridEvents_KeyUpEventHandler j;
-        private _DctGridEvents_MouseDownEventHandler k;
-        private _DctGridEvents_MouseMoveEventHandler l;
-        private _DctGridEvents_MouseUpEventHandler m;
-        private _DctGridEvents_AfterCellEditEventHandler n;
-        private _DctGridEvents_AfterCellExitEventHandler o;
-        private _DctGridEvents_AfterCellWriteEventHandler p;
-        private _DctGridEvents_BeforeCellEditEventHandler q;
-        private _DctGridEvents_CellClickEventHandler r;
-        private _DctGridEvents_CellDblClickEventHandler s;
-        private _DctGridEvents_ChangeEventHandler t;
-        private _DctGridEvents_CheckClickEventHandler u;
-        private _DctGridEvents_ColumnResizeEventHandler v;
-        private _DctGridEvents_CtrlErrorEventHandler w;
-        private System.EventHandler z;
-        private _DctGridEvents_HeaderClickEventHandler aa;
-        private _DctGridEvents_HeaderDblClickEventHandler ab;
-        private _DctGridEvents_RightClickEventHandler ac;
-        private _DctGridEvents_EditCompleteEventHandler ad;
-        private _DctGridEvents_PreSortEventHandler ae;
-        private _DctGridEvents_ColumnSortedEventHandler af;
-        private _DctGridEvents_NullEntryEventHandler ag;
-        private _DctGridEvents_SetTipsEventHandler ah;
-        private _DctGridEvents_CellOverEventHandler ai;
+        private _DctGridEvents_PrePrintEventHandler prePrint;
+        private _DctGridEvents_VirtAddItemEventHandler virtAddItem;
+        private _DctGridEvents_AppendedEventHandler appended;
+        private _DctGridEvents_DeletedEventHandler deleted;
+        private System.EventHandler clickEvent;
+        private System.EventHandler dblClick;
+        private _DctGridEvents_KeyDownEventHandler keyDownEvent;
+        private _DctGridEvents_KeyPressEventHandler keyPressEvent;
+        private _DctGridEvents_KeyUpEventHandler keyUpEvent;
+        private _DctGridEvents_MouseDownEventHandler mouseDownEvent;
+        private _DctGridEvents_MouseMoveEventHandler mouseMoveEvent;
+        private _DctGridEvents_MouseUpEventHandler mouseUpEvent;
+        private _DctGridEvents_AfterCellEditEventHandler afterCellEdit;
+        private _DctGridEvents_AfterCellExitEventHandler afterCellExit;
+        private _DctGridEvents_AfterCellWriteEventHandler afterCellWrite;
+        private _DctGridEvents_BeforeCellEditEventHandler beforeCellEdit;
+        private _DctGridEvents_CellClickEventHandler cellClick;
+        private _DctGridEvents_CellDblClickEventHandler cellDblClick;
+        private _DctGridEvents_ChangeEventHandler change;
+        private _DctGridEvents_CheckClickEventHandler checkClick;
+        private _DctGridEvents_ColumnResizeEventHandler columnResize;
+        private _DctGridEvents_CtrlErrorEventHandler ctrlError;
+        private System.EventHandler firstDraw;
+        private _DctGridEvents_HeaderClickEventHandler headerClick;
+        private _DctGridEvents_HeaderDblClickEventHandler headerDblClick;
+        private _DctGridEvents_RightClickEventHandler rightClick;
+        private _DctGridEvents_EditCompleteEventHandler editComplete;
+        private _DctGridEvents_PreSortEventHandler preSort;
+        private _DctGridEvents_ColumnSortedEventHandler columnSorted;
+        private _DctGridEvents_NullEntryEventHandler nullEntry;
+        private _DctGridEvents_SetTipsEventHandler setTips;
+        private _DctGridEvents_CellOverEventHandler cellOver;
 
         public AxctGrid() :
                 base("2bc70126-4148-11d4-a85d-0080c8dfc881")
@@ -381,33 +381,33 @@ namespace AxCTGRIDLib
         {
             // The field is read twice, once to test and once to call. A handler removed between
             // those reads on another thread is not guarded against.
-            if ((this.a != null))
+            if ((this.prePrint != null))
             {
-                this.a(sender, e);
+                this.prePrint(sender, e);
             }
         }
 
         internal void RaiseOnVirtAddItem(object sender, _DctGridEvents_VirtAddItemEvent e)
         {
-            if ((this.b != null))
+            if ((this.virtAddItem != null))
             {
-                this.b(sender, e);
+                this.virtAddItem(sender, e);
             }
         }
 
         internal void RaiseOnAppended(object sender, _DctGridEvents_AppendedEvent e)
         {
-            if ((this.c != null))
+            if ((this.appended != null))
             {
-                this.c(sender, e);
+                this.appended(sender, e);
             }
         }
 
         internal void RaiseOnDeleted(object sender, _DctGridEvents_DeletedEvent e)
         {
-            if ((this.d != null))
+            if ((this.deleted != null))
             {
-                this.d(sender, e);
+                this.deleted(sender, e);
             }
         }
 
@@ -416,145 +416,145 @@ namespace AxCTGRIDLib
         /// </summary>
         internal void RaiseOnClickEvent(object sender, System.EventArgs e)
         {
-            if ((this.f != null))
+            if ((this.clickEvent != null))
             {
-                this.f(sender, e);
+                this.clickEvent(sender, e);
             }
         }
 
         internal void RaiseOnDblClick(object sender, System.EventArgs e)
         {
-            if ((this.g != null))
+            if ((this.dblClick != null))
             {
-                this.g(sender, e);
+                this.dblClick(sender, e);
             }
         }
 
         internal void RaiseOnKeyDownEvent(object sender, _DctGridEvents_KeyDownEvent e)
         {
-            if ((this.h != null))
+            if ((this.keyDownEvent != null))
             {
-                this.h(sender, e);
+                this.keyDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyPressEvent(object sender, _DctGridEvents_KeyPressEvent e)
         {
-            if ((this.i != null))
+            if ((this.keyPressEvent != null))
             {
-                this.i(sender, e);
+                this.keyPressEvent(sender, e);
             }
         }
 
         internal void RaiseOnKeyUpEvent(object sender, _DctGridEvents_KeyUpEvent e)
         {
-            if ((this.j != null))
+            if ((this.keyUpEvent != null))
             {
-                this.j(sender, e);
+                this.keyUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DctGridEvents_MouseDownEvent e)
         {
-            if ((this.k != null))
+            if ((this.mouseDownEvent != null))
             {
-                this.k(sender, e);
+                this.mouseDownEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, _DctGridEvents_MouseMoveEvent e)
         {
-            if ((this.l != null))
+            if ((this.mouseMoveEvent != null))
             {
-                this.l(sender, e);
+                this.mouseMoveEvent(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DctGridEvents_MouseUpEvent e)
         {
-            if ((this.m != null))
+            if ((this.mouseUpEvent != null))
             {
-                this.m(sender, e);
+                this.mouseUpEvent(sender, e);
             }
         }
 
         internal void RaiseOnAfterCellEdit(object sender, _DctGridEvents_AfterCellEditEvent e)
         {
-            if ((this.n != null))
+            if ((this.afterCellEdit != null))
             {
-                this.n(sender, e);
+                this.afterCellEdit(sender, e);
             }
         }
 
         internal void RaiseOnAfterCellExit(object sender, _DctGridEvents_AfterCellExitEvent e)
         {
-            if ((this.o != null))
+            if ((this.afterCellExit != null))
             {
-                this.o(sender, e);
+                this.afterCellExit(sender, e);
             }
         }
 
         internal void RaiseOnAfterCellWrite(object sender, _DctGridEvents_AfterCellWriteEvent e)
         {
-            if ((this.p != null))
+            if ((this.afterCellWrite != null))
             {
-                this.p(sender, e);
+                this.afterCellWrite(sender, e);
             }
         }
 
         internal void RaiseOnBeforeCellEdit(object sender, _DctGridEvents_BeforeCellEditEvent e)
         {
-            if ((this.q != null))
+            if ((this.beforeCellEdit != null))
             {
-                this.q(sender, e);
+                this.beforeCellEdit(sender, e);
             }
         }
 
         internal void RaiseOnCellClick(object sender, _DctGridEvents_CellClickEvent e)
         {
-            if ((this.r != null))
+            if ((this.cellClick != null))
             {
-                this.r(sender, e);
+                this.cellClick(sender, e);
             }
         }
 
         internal void RaiseOnCellDblClick(object sender, _DctGridEvents_CellDblClickEvent e)
         {
-            if ((this.s != null))
+            if ((this.cellDblClick != null))
             {
-                this.s(sender, e);
+                this.cellDblClick(sender, e);
             }
         }
 
         internal void RaiseOnChange(object sender, _DctGridEvents_ChangeEvent e)
         {
-            if ((this.t != null))
+            if ((this.change != null))
             {
-                this.t(sender, e);
+                this.change(sender, e);
             }
         }
 
         internal void RaiseOnCheckClick(object sender, _DctGridEvents_CheckClickEvent e)
         {
-            if ((this.u != null))
+            if ((this.checkClick != null))
             {
-                this.u(sender, e);
+                this.checkClick(sender, e);
             }
         }
 
         internal void RaiseOnColumnResize(object sender, _DctGridEvents_ColumnResizeEvent e)
         {
-            if ((this.v != null))
+            if ((this.columnResize != null))
             {
-                this.v(sender, e);
+                this.columnResize(sender, e);
             }
         }
 
         internal void RaiseOnCtrlError(object sender, _DctGridEvents_CtrlErrorEvent e)
         {
-            if ((this.w != null))
+            if ((this.ctrlError != null))
             {
-                this.w(sender, e);
+                this.ctrlError(sender, e);
             }
         }
 
@@ -563,81 +563,81 @@ namespace AxCTGRIDLib
         /// </summary>
         internal void RaiseOnFirstDraw(object sender, System.EventArgs e)
         {
-            if ((this.z != null))
+            if ((this.firstDraw != null))
             {
-                this.z(sender, e);
+                this.firstDraw(sender, e);
             }
         }
 
         internal void RaiseOnHeaderClick(object sender, _DctGridEvents_HeaderClickEvent e)
         {
-            if ((this.aa != null))
+            if ((this.headerClick != null))
             {
-                this.aa(sender, e);
+                this.headerClick(sender, e);
             }
         }
 
         internal void RaiseOnHeaderDblClick(object sender, _DctGridEvents_HeaderDblClickEvent e)
         {
-            if ((this.ab != null))
+            if ((this.headerDblClick != null))
             {
-                this.ab(sender, e);
+                this.headerDblClick(sender, e);
             }
         }
 
         internal void RaiseOnRightClick(object sender, _DctGridEvents_RightClickEvent e)
         {
-            if ((this.ac != null))
+            if ((this.rightClick != null))
             {
-                this.ac(sender, e);
+                this.rightClick(sender, e);
             }
         }
 
         internal void RaiseOnEditComplete(object sender, _DctGridEvents_EditCompleteEvent e)
         {
-            if ((this.ad != null))
+            if ((this.editComplete != null))
             {
-                this.ad(sender, e);
+                this.editComplete(sender, e);
             }
         }
 
         internal void RaiseOnPreSort(object sender, _DctGridEvents_PreSortEvent e)
         {
-            if ((this.ae != null))
+            if ((this.preSort != null))
             {
-                this.ae(sender, e);
+                this.preSort(sender, e);
             }
         }
 
         internal void RaiseOnColumnSorted(object sender, _DctGridEvents_ColumnSortedEvent e)
         {
-            if ((this.af != null))
+            if ((this.columnSorted != null))
             {
-                this.af(sender, e);
+                this.columnSorted(sender, e);
             }
         }
 
         internal void RaiseOnNullEntry(object sender, _DctGridEvents_NullEntryEvent e)
         {
-            if ((this.ag != null))
+            if ((this.nullEntry != null))
             {
-                this.ag(sender, e);
+                this.nullEntry(sender, e);
             }
         }
 
         internal void RaiseOnSetTips(object sender, _DctGridEvents_SetTipsEvent e)
         {
-            if ((this.ah != null))
+            if ((this.setTips != null))
             {
-                this.ah(sender, e);
+                this.setTips(sender, e);
             }
         }
 
         internal void RaiseOnCellOver(object sender, _DctGridEvents_CellOverEvent e)
         {
-            if ((this.ai != null))
+            if ((this.cellOver != null))
             {
-                this.ai(sender, e);
+                this.cellOver(sender, e);
             }
         }
         #endregion
