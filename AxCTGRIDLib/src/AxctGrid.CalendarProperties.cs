@@ -32,7 +32,7 @@ namespace AxCTGRIDLib {
                 }
                 // The control exchanges fonts as OLE IFont objects. GetFontFromIFont builds a
                 // managed Font from it, so callers always work with System.Drawing.Font.
-                return ((Font)(AxHost.GetFontFromIFont(this.ocx.CalTitleFont)));
+                return AxHost.GetFontFromIFont(this.ocx.CalTitleFont);
             }
             set {
                 if ((this.ocx == null)) {

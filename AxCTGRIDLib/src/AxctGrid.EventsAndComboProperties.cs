@@ -195,9 +195,8 @@ namespace AxCTGRIDLib {
             }
             stdole.StdPicture retVal = this.ocx.get_ListImage(nIndex);
             // GetPictureFromIPicture converts the OLE picture from the control back into a managed
-            // Image, so callers never handle stdole types. The cast restores the Image type from
-            // the helper's object result.
-            return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(retVal)));
+            // Image, so callers never handle stdole types.
+            return System.Windows.Forms.AxHost.GetPictureFromIPicture(retVal);
         }
         
         public virtual void set_ListImage(short nIndex, System.Drawing.Image param0) {

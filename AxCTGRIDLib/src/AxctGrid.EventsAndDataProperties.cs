@@ -48,9 +48,8 @@ namespace AxCTGRIDLib
             }
             remove
             {
-                // Removing the only handler leaves the field null. Code that raises this event
-                // must therefore copy the field to a local and test it for null before invoking
-                // it.
+                // Removing the only handler leaves the field null, so the RaiseOn methods test it
+                // for null before invoking it.
                 _DctGridEvents_PrePrintEventHandler handler = this.prePrint;
                 while (true)
                 {
@@ -702,11 +701,7 @@ namespace AxCTGRIDLib
             }
         }
 
-        /// <summary>
-        /// 0xb1 is 177, so the hex and decimal DispIds in this class form one continuous run from
-        /// 175 to 190.
-        /// </summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0xb1)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(177)]
         public virtual bool AutoEdit
         {
             get
@@ -753,10 +748,10 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xb3 is 179. The getter and setter forward directly to the control, with no caching or
-        /// range check in this wrapper.
+        /// The getter and setter forward directly to the control, with no caching or range check in
+        /// this wrapper.
         /// </summary>
-        [DispId(0xb3), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(179), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual double EditValue
         {
             get
@@ -804,10 +799,10 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xb5 is 181. Together with DBRecordset, DBConnection and the other DB properties, this
-        /// only forwards values. Any validation happens in the hosted control.
+        /// Together with DBRecordset, DBConnection and the other DB properties, this only forwards
+        /// values. Any validation happens in the hosted control.
         /// </summary>
-        [DispId(0xb5), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(181), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string DBDataSource
         {
             get
@@ -829,9 +824,9 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xb6 is 182. Same null-check-then-forward pattern as the properties above.
+        /// Same null-check-then-forward pattern as the properties above.
         /// </summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0xb6)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(182)]
         public virtual string DBRecordset
         {
             get
@@ -853,10 +848,9 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xb7 is 183. An int, so the range is up to 2147483647. The setter forwards negative
-        /// values unchanged.
+        /// An int, so the range is up to 2147483647. The setter forwards negative values unchanged.
         /// </summary>
-        [DispId(0xb7), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(183), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual int RecordCount
         {
             get
@@ -878,9 +872,9 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xb8 is 184. A plain boolean pass-through.
+        /// A plain boolean pass-through.
         /// </summary>
-        [DispId(0xb8), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(184), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool DBExclusive
         {
             get
@@ -902,9 +896,9 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xb9 is 185. A plain boolean pass-through.
+        /// A plain boolean pass-through.
         /// </summary>
-        [DispId(0xb9), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(185), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool DBReadOnly
         {
             get
@@ -926,10 +920,9 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xba is 186. The string passes through unchanged, so whatever it holds reaches the
-        /// control as given.
+        /// The string passes through unchanged, so whatever it holds reaches the control as given.
         /// </summary>
-        [DispId(0xba), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(186), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual string DBConnection
         {
             get
@@ -951,9 +944,9 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xbb is 187. A plain boolean pass-through.
+        /// A plain boolean pass-through.
         /// </summary>
-        [DispId(0xbb), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(187), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool DBLoadHeader
         {
             get
@@ -975,10 +968,10 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xbc is 188. A short, so positions are limited to -32768 through 32767. Values outside
-        /// what the control accepts are not clamped here.
+        /// A short, so positions are limited to -32768 through 32767. Values outside what the
+        /// control accepts are not clamped here.
         /// </summary>
-        [DispId(0xbc), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(188), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual short VertScrollPos
         {
             get
@@ -1000,9 +993,9 @@ namespace AxCTGRIDLib
         }
 
         /// <summary>
-        /// 0xbd is 189. Same short range and pass-through behaviour as VertScrollPos.
+        /// Same short range and pass-through behaviour as VertScrollPos.
         /// </summary>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(0xbd)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(189)]
         public virtual short HorzScrollPos
         {
             get

@@ -776,10 +776,9 @@ namespace AxCTGRIDLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_CellValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast fixes the public return type at double, whatever numeric type the
-            // interface reports. set_CellValue below takes a double as well, so a value read here
-            // can be written back unchanged.
-            double retVal = ((double)(this.ocx.get_CellValue(nIndex, nColumn)));
+            // The control reports a double, and set_CellValue below takes one as well, so a value
+            // read here can be written back unchanged.
+            double retVal = this.ocx.get_CellValue(nIndex, nColumn);
             return retVal;
         }
         

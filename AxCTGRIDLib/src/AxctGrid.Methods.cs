@@ -809,8 +809,7 @@ namespace AxCTGRIDLib
         }
         
         /// <summary>
-        /// The control's sum is explicitly cast to double. The value is passed back as is, with no
-        /// rounding applied here.
+        /// The control's sum is passed back as is, with no rounding applied here.
         /// </summary>
         public virtual double ColumnSum(short nIndex)
         {
@@ -818,7 +817,7 @@ namespace AxCTGRIDLib
             {
                 throw new AxHost.InvalidActiveXStateException("ColumnSum", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.ColumnSum(nIndex)));
+            double retVal = this.ocx.ColumnSum(nIndex);
             return retVal;
         }
         

@@ -19,7 +19,7 @@ namespace AxCTGRIDLib {
         public virtual bool ComboAutoDrop {
             // DebuggerStepThrough makes the debugger step over this accessor, so stepping goes
             // straight into the caller's next line. Breakpoints set inside the accessor still
-            // stop. The same attribute appears on every accessor in this class.
+            // stop. The same attribute appears on every accessor in this file.
             [System.Diagnostics.DebuggerStepThrough()]
             get {
                 // The same null guard opens every accessor. Removing it from one accessor turns

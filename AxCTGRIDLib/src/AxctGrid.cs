@@ -67,9 +67,9 @@ namespace AxCTGRIDLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColumnSumRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The COM result is cast to double. nStart and nEnd are passed straight through, and
-            // the wrapper does not check their order or bounds.
-            double retVal = ((double)(this.ocx.ColumnSumRange(nColumn, nStart, nEnd)));
+            // nStart and nEnd are passed straight through, and the wrapper does not check their
+            // order or bounds.
+            double retVal = this.ocx.ColumnSumRange(nColumn, nStart, nEnd);
             return retVal;
         }
 
@@ -83,7 +83,7 @@ namespace AxCTGRIDLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColumnMax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.ColumnMax(nColumn)));
+            double retVal = this.ocx.ColumnMax(nColumn);
             return retVal;
         }
 
@@ -97,7 +97,7 @@ namespace AxCTGRIDLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColumnMaxRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.ColumnMaxRange(nColumn, nStart, nEnd)));
+            double retVal = this.ocx.ColumnMaxRange(nColumn, nStart, nEnd);
             return retVal;
         }
 
@@ -111,7 +111,7 @@ namespace AxCTGRIDLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColumnMin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.ColumnMin(nColumn)));
+            double retVal = this.ocx.ColumnMin(nColumn);
             return retVal;
         }
 
@@ -124,7 +124,7 @@ namespace AxCTGRIDLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColumnMinRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.ColumnMinRange(nColumn, nStart, nEnd)));
+            double retVal = this.ocx.ColumnMinRange(nColumn, nStart, nEnd);
             return retVal;
         }
 
@@ -138,7 +138,7 @@ namespace AxCTGRIDLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColumnAvg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.ColumnAvg(nColumn)));
+            double retVal = this.ocx.ColumnAvg(nColumn);
             return retVal;
         }
 
@@ -151,7 +151,7 @@ namespace AxCTGRIDLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ColumnAvgRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.ColumnAvgRange(nColumn, nStart, nEnd)));
+            double retVal = this.ocx.ColumnAvgRange(nColumn, nStart, nEnd);
             return retVal;
         }
 
