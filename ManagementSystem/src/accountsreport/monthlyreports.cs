@@ -13,7 +13,7 @@ namespace ManagementSystem.accountsreport
         string date1 = "01/01/2016";
         string date2 = "01/01/2019";
 
-        DataTable sums = new DataTable();
+        DataTable sums;
         DataRow workRow;
         DataTable workTable = new DataTable();
         DataTable two;
